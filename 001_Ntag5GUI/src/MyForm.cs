@@ -1,0 +1,637 @@
+using System.Windows.Forms;
+using Ntag5GUI.NTAG5_Driver;
+
+namespace Ntag5GUI
+{
+    public partial class MyForm : Form
+    {
+        /// <summary>
+        /// Static, so every MyForm instance shares this one reference for the life of the process.
+        /// While it is set, the referenced form stays reachable. Null means no form is assigned, so
+        /// callers must check for null before use.
+        /// </summary>
+        public static Form MemoryViewForm = null;
+
+        private System.Windows.Forms.ToolStripMenuItem factoryResetToolStripMenuItem;
+        /// <summary>
+        /// ProgressBar.Value throws ArgumentOutOfRangeException when set outside Minimum..Maximum.
+        /// Any progress step computed for the factory reset has to stay inside that range.
+        /// </summary>
+        private System.Windows.Forms.ProgressBar FactoryResetProgressBar;
+
+        /// <summary>
+        /// Instance field that starts false, while MemoryViewForm above is static. Every MyForm has
+        /// its own flag but all of them share one form reference, so a second MyForm starts with
+        /// false even when MemoryViewForm already holds a form.
+        /// </summary>
+        public bool isMemoryViewHandleValid = false;
+        /// <summary>
+        /// Static, so static members can write to the log without a MyForm instance. Every instance
+        /// writes to whichever control was assigned here last. A Windows Forms control may only be
+        /// used from the thread that created its handle, so writes from other threads must go
+        /// through Invoke or BeginInvoke.
+        /// </summary>
+        private static System.Windows.Forms.RichTextBox LOG_WINDOW;
+        private System.Windows.Forms.ToolStripMenuItem i2CCommandsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem memoryLoadToolStripMenuItem;
+        private System.Windows.Forms.TabPage TabSettings;
+        private System.Windows.Forms.GroupBox CustomerID;
+        private System.Windows.Forms.Button W_TAG_CID;
+        /// <summary>
+        /// These paired text boxes hold free text that may be empty or non-numeric. Parse each box
+        /// separately and reject failures before any write, because Parse methods throw on such
+        /// input and TryParse returns false.
+        /// </summary>
+        private System.Windows.Forms.TextBox CID_MSB;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.TextBox CID_LSB;
+        private System.Windows.Forms.Button R_TAG_CID;
+        private System.Windows.Forms.GroupBox ConfigurationHeader;
+        private System.Windows.Forms.Button R_TAG_CH;
+        private System.Windows.Forms.TabPage TabNfcConfiguration;
+        private System.Windows.Forms.GroupBox NfcAuthenticationLimitCounter;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Button W_TAG_NFC_AUTH_LIMIT;
+        private System.Windows.Forms.TextBox NFC_AUTH_LIMIT_MSB;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.TextBox NFC_AUTH_LIMIT_LSB;
+        private System.Windows.Forms.Button R_TAG_NFC_AUTH_LIMIT;
+        private System.Windows.Forms.GroupBox NfcKeyPrivileges;
+        private System.Windows.Forms.Button W_NFC_KP;
+        private System.Windows.Forms.Button R_NFC_KP;
+        private System.Windows.Forms.GroupBox groupBox24;
+        private System.Windows.Forms.CheckBox NFC_KP3_RestrictedAreaWrite;
+        private System.Windows.Forms.CheckBox NFC_KP3_Destroy;
+        private System.Windows.Forms.CheckBox NFC_KP3_RestrictedAreaRead;
+        private System.Windows.Forms.CheckBox NFC_KP3_Privacy;
+        private System.Windows.Forms.CheckBox NFC_KP3_Crypto;
+        private System.Windows.Forms.CheckBox NFC_KP3_Write;
+        private System.Windows.Forms.CheckBox NFC_KP3_EAS_AFI;
+        private System.Windows.Forms.CheckBox NFC_KP3_Read;
+        private System.Windows.Forms.GroupBox groupBox12;
+        private System.Windows.Forms.CheckBox NFC_KP2_RestrictedAreaWrite;
+        private System.Windows.Forms.CheckBox NFC_KP2_Destroy;
+        private System.Windows.Forms.CheckBox NFC_KP2_RestrictedAreaRead;
+        private System.Windows.Forms.CheckBox NFC_KP2_Privacy;
+        private System.Windows.Forms.CheckBox NFC_KP2_Crypto;
+        private System.Windows.Forms.CheckBox NFC_KP2_Write;
+        private System.Windows.Forms.CheckBox NFC_KP2_EAS_AFI;
+        private System.Windows.Forms.CheckBox NFC_KP2_Read;
+        private System.Windows.Forms.GroupBox groupBox17;
+        private System.Windows.Forms.CheckBox NFC_KP1_RestrictedAreaWrite;
+        private System.Windows.Forms.CheckBox NFC_KP1_Destroy;
+        private System.Windows.Forms.CheckBox NFC_KP1_RestrictedAreaRead;
+        private System.Windows.Forms.CheckBox NFC_KP1_Privacy;
+        private System.Windows.Forms.CheckBox NFC_KP1_Crypto;
+        private System.Windows.Forms.CheckBox NFC_KP1_Write;
+        private System.Windows.Forms.CheckBox NFC_KP1_EAS_AFI;
+        private System.Windows.Forms.CheckBox NFC_KP1_Read;
+        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.CheckBox NFC_KP0_RestrictedAreaWrite;
+        private System.Windows.Forms.CheckBox NFC_KP0_Destroy;
+        private System.Windows.Forms.CheckBox NFC_KP0_RestrictedAreaRead;
+        private System.Windows.Forms.CheckBox NFC_KP0_Privacy;
+        private System.Windows.Forms.CheckBox NFC_KP0_Crypto;
+        private System.Windows.Forms.CheckBox NFC_KP0_Write;
+        private System.Windows.Forms.CheckBox NFC_KP0_EAS_AFI;
+        private System.Windows.Forms.CheckBox NFC_KP0_Read;
+        private System.Windows.Forms.GroupBox NfcKeyHeaders;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Button R_NFC_KH;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.GroupBox NfcGlobalCryptoHeader;
+        private System.Windows.Forms.Button R_TAG_NFC_GCH;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.GroupBox NfcCryptoConfigurationHeader;
+        private System.Windows.Forms.Button R_TAG_NFC_CCH;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label NoNfcConfig;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.GroupBox ED_INTR_CLEAR_REG;
+        private System.Windows.Forms.Button ED_CONFIG_CLEARBUTTON;
+        private System.Windows.Forms.GroupBox ED_CONFIG;
+        /// <summary>
+        /// With AutoCheck on, radio buttons are mutually exclusive only among siblings in the same
+        /// parent container. Reading a selection means finding the checked button in that
+        /// container, and it is possible that no button is checked yet.
+        /// </summary>
+        private System.Windows.Forms.RadioButton ED_CONFIG_STANDBY;
+        private System.Windows.Forms.Button W_TAG_ED_CONFIG;
+        private System.Windows.Forms.RadioButton ED_CONFIG_READ;
+        private System.Windows.Forms.RadioButton ED_CONFIG_I2CNFC;
+        private System.Windows.Forms.Button R_TAG_ED_CONFIG;
+        private System.Windows.Forms.RadioButton ED_CONFIG_START;
+        private System.Windows.Forms.RadioButton ED_CONFIG_NFCI2C;
+        private System.Windows.Forms.RadioButton ED_CONFIG_DISABLED;
+        private System.Windows.Forms.RadioButton ED_CONFIG_SW;
+        private System.Windows.Forms.RadioButton ED_CONFIG_WRITESYNCH;
+        private System.Windows.Forms.RadioButton ED_CONFIG_READSYNCH;
+        private System.Windows.Forms.RadioButton ED_CONFIG_ARBITER;
+        private System.Windows.Forms.RadioButton ED_CONFIG_WRITE;
+        private System.Windows.Forms.RadioButton ED_CONFIG_PWM;
+        private System.Windows.Forms.RadioButton ED_CONFIG_NDEF;
+        private System.Windows.Forms.RadioButton ED_CONFIG_NFCFIELD;
+        private System.Windows.Forms.GroupBox EH_CONFIG;
+        private System.Windows.Forms.GroupBox EH_CONFIG_VOUT_V;
+        /// <summary>
+        /// The voltage and current options follow the same rule: only one button per parent
+        /// container can be checked, and possibly none is.
+        /// </summary>
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_18;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_RFU;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_30;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_24;
+        private System.Windows.Forms.GroupBox EH_CONFIG_VOUT_I;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_125;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_27;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_40;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_65;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_04;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_06;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_90;
+        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_14;
+        private System.Windows.Forms.CheckBox EH_ENABLE;
+        private System.Windows.Forms.CheckBox DISABLE_POWER_CHECK;
+        private System.Windows.Forms.CheckBox EH_LOAD_OK;
+        private System.Windows.Forms.Button W_TAG_EH_CONFIG;
+        private System.Windows.Forms.Button R_TAG_EH_CONFIG;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.GroupBox TabAlmConf3;
+        private System.Windows.Forms.TextBox ALM_CONF_03_PTD;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TextBox ALM_CONF_03_RFU1;
+        private System.Windows.Forms.TextBox ALM_CONF_03_RFU0;
+        private System.Windows.Forms.Button W_TAG_ALM_CONF_03;
+        private System.Windows.Forms.Button R_TAG_ALM_CONF_03;
+        private System.Windows.Forms.GroupBox TabAlmConf2;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.TextBox ALM_CONF_02_RFU;
+        private System.Windows.Forms.Button R_TAG_ALM_CONF_02;
+        private System.Windows.Forms.GroupBox TabAlmLut;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.TextBox ALM_LUT_15;
+        private System.Windows.Forms.TextBox ALM_LUT_07;
+        private System.Windows.Forms.TextBox ALM_LUT_11;
+        private System.Windows.Forms.TextBox ALM_LUT_03;
+        private System.Windows.Forms.TextBox ALM_LUT_14;
+        private System.Windows.Forms.TextBox ALM_LUT_06;
+        private System.Windows.Forms.TextBox ALM_LUT_10;
+        private System.Windows.Forms.TextBox ALM_LUT_02;
+        private System.Windows.Forms.TextBox ALM_LUT_13;
+        private System.Windows.Forms.TextBox ALM_LUT_05;
+        private System.Windows.Forms.TextBox ALM_LUT_09;
+        private System.Windows.Forms.TextBox ALM_LUT_01;
+        private System.Windows.Forms.TextBox ALM_LUT_12;
+        private System.Windows.Forms.TextBox ALM_LUT_04;
+        private System.Windows.Forms.TextBox ALM_LUT_08;
+        private System.Windows.Forms.TextBox ALM_LUT_00;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Button W_TAG_ALM_LUT;
+        private System.Windows.Forms.Button R_TAG_ALM_LUT;
+        private System.Windows.Forms.GroupBox TabAlmConf1;
+        private System.Windows.Forms.TextBox ALM_CONF_01_SPO;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox ALM_CONF_01_RFU1;
+        private System.Windows.Forms.TextBox ALM_CONF_01_RFU0;
+        private System.Windows.Forms.Button W_TAG_ALM_CONF_01;
+        private System.Windows.Forms.Button R_TAG_ALM_CONF_01;
+        private System.Windows.Forms.GroupBox TabAlmConf0;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_98;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_62;
+        private System.Windows.Forms.Button W_TAG_ALM_CONF_00;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_71;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_80;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_35;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_44;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_89;
+        private System.Windows.Forms.Button R_TAG_ALM_CONF_00;
+        private System.Windows.Forms.RadioButton ALM_CONF_00_53;
+        private System.Windows.Forms.TabPage TabPwmConfiguration;
+        private System.Windows.Forms.GroupBox PWM1_OFF;
+        private System.Windows.Forms.TextBox PWM1_OFF_MSB;
+        private System.Windows.Forms.Button W_TAG_PWM1_OFF;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Button R_TAG_PWM1_OFF;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox PWM1_OFF_LSB;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.GroupBox PWM1_ON;
+        private System.Windows.Forms.TextBox PWM1_ON_MSB;
+        private System.Windows.Forms.Button W_TAG_PWM1_ON;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Button R_TAG_PWM1_ON;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox PWM1_ON_LSB;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.GroupBox PWM0_OFF;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox PWM0_OFF_MSB;
+        private System.Windows.Forms.TextBox PWM0_OFF_LSB;
+        private System.Windows.Forms.Button W_TAG_PWM0_OFF;
+        private System.Windows.Forms.Button R_TAG_PWM0_OFF;
+        private System.Windows.Forms.GroupBox PWM0_ON;
+        private System.Windows.Forms.TextBox PWM0_ON_MSB;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox PWM0_ON_LSB;
+        private System.Windows.Forms.Button W_TAG_PWM0_ON;
+        private System.Windows.Forms.Button R_TAG_PWM0_ON;
+        private System.Windows.Forms.GroupBox PWM_GPIO_CONFIG_1;
+        private System.Windows.Forms.GroupBox groupBox13;
+        /// <summary>
+        /// DomainUpDown stores its entries as objects and shows them as text. Its SelectedIndex is
+        /// -1 when nothing is chosen, and when ReadOnly is false the user can type text that
+        /// matches no entry. The prescale value therefore needs parsing and a range check before
+        /// use.
+        /// </summary>
+        private System.Windows.Forms.DomainUpDown PWM0_PRESCALE;
+        private System.Windows.Forms.GroupBox groupBox14;
+        /// <summary>
+        /// Same rules as PWM0_PRESCALE: the value may be unselected or typed free text, so parse it
+        /// and check its range before use.
+        /// </summary>
+        private System.Windows.Forms.DomainUpDown PWM1_PRESCALE;
+        private System.Windows.Forms.GroupBox PWM1_RESOLUTION_CONF;
+        private System.Windows.Forms.RadioButton PWM1_RESOLUTION_6;
+        private System.Windows.Forms.RadioButton PWM1_RESOLUTION_8;
+        private System.Windows.Forms.RadioButton PWM1_RESOLUTION_12;
+        private System.Windows.Forms.RadioButton PWM1_RESOLUTION_10;
+        private System.Windows.Forms.GroupBox PWM0_RESOLUTION_CONF;
+        private System.Windows.Forms.RadioButton PWM0_RESOLUTION_10;
+        private System.Windows.Forms.RadioButton PWM0_RESOLUTION_12;
+        private System.Windows.Forms.RadioButton PWM0_RESOLUTION_8;
+        private System.Windows.Forms.RadioButton PWM0_RESOLUTION_6;
+        private System.Windows.Forms.Button W_TAG_PWMGPIO1;
+        private System.Windows.Forms.Button R_TAG_PWMGPIO1;
+        private System.Windows.Forms.GroupBox PWM_GPIO_CONFIG_0;
+        private System.Windows.Forms.GroupBox SDA_GPIO1_OUT_STATUS;
+        private System.Windows.Forms.RadioButton STATUS_SDA_OUT_LOW;
+        private System.Windows.Forms.RadioButton STATUS_SDA_OUT_HIGH;
+        private System.Windows.Forms.GroupBox SDA_GPIO1_IN_STATUS;
+        private System.Windows.Forms.RadioButton STATUS_SDA_IN_LOW;
+        private System.Windows.Forms.RadioButton STATUS_SDA_IN_HIGH;
+        private System.Windows.Forms.GroupBox SDA_GPIO1;
+        private System.Windows.Forms.RadioButton CONFIG_SDA_OUTPUT;
+        private System.Windows.Forms.RadioButton CONFIG_SDA_INPUT;
+        private System.Windows.Forms.GroupBox SDA_GPIO1_PWM1;
+        private System.Windows.Forms.RadioButton CONFIG_SDA_PWM;
+        private System.Windows.Forms.RadioButton CONFIG_SDA_GPIO;
+        private System.Windows.Forms.GroupBox SCL_GPIO0_OUT_STATUS;
+        private System.Windows.Forms.RadioButton STATUS_SCL_OUT_LOW;
+        private System.Windows.Forms.RadioButton STATUS_SCL_OUT_HIGH;
+        private System.Windows.Forms.GroupBox SCL_GPIO0;
+        private System.Windows.Forms.RadioButton CONFIG_SCL_OUTPUT;
+        private System.Windows.Forms.RadioButton CONFIG_SCL_INPUT;
+        private System.Windows.Forms.GroupBox SCL_GPIO0_IN_STATUS;
+        private System.Windows.Forms.RadioButton STATUS_SCL_IN_HIGH;
+        private System.Windows.Forms.RadioButton STATUS_SCL_IN_LOW;
+        private System.Windows.Forms.GroupBox SCL_GPIO0_PWM0;
+        private System.Windows.Forms.RadioButton CONFIG_SCL_GPIO;
+        private System.Windows.Forms.RadioButton CONFIG_SCL_PWM;
+        private System.Windows.Forms.Button W_TAG_PWMGPIO0;
+        private System.Windows.Forms.Button R_TAG_PWMGPIO0;
+        private System.Windows.Forms.TabPage TabConfiguration;
+        private System.Windows.Forms.GroupBox SYNCH_DATA_BLOCK;
+        private System.Windows.Forms.TextBox SYNCH_DATA_BLOCK_MSB;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.TextBox SYNCH_DATA_BLOCK_LSB;
+        private System.Windows.Forms.Button W_SYNCH_DATA_BLOCK;
+        private System.Windows.Forms.Button R_SYNCH_DATA_BLOCK;
+        private System.Windows.Forms.GroupBox CONFIG2;
+        private System.Windows.Forms.GroupBox GPIO1_IN;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO1_IN_DISABLED;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO1_IN_PULLUP;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO1_IN_PULLDOWN;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO1_IN_PLAIN;
+        private System.Windows.Forms.GroupBox GPIO0_IN;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO0_IN_DISABLED;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO0_IN_PLAIN;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO0_IN_PULLUP;
+        private System.Windows.Forms.RadioButton CONFIG_GPIO0_IN_PULLDOWN;
+        private System.Windows.Forms.CheckBox CONFIG_GPIO0_SLEW_RATE;
+        private System.Windows.Forms.CheckBox CONFIG_GPIO1_SLEW_RATE;
+        private System.Windows.Forms.CheckBox CONFIG_LOCK_BLOCK_COMMAND_SUPPORTED;
+        private System.Windows.Forms.Button R_TAG_CONFIG2;
+        private System.Windows.Forms.Button W_TAG_CONFIG2;
+        private System.Windows.Forms.CheckBox CONFIG_EXTENDED_COMMANDS_SUPPORTED;
+        private System.Windows.Forms.GroupBox CONFIG1;
+        private System.Windows.Forms.CheckBox CONFIG_EH_ARBITER_MODE_EN;
+        private System.Windows.Forms.CheckBox CONFIG_ALM_PLM;
+        private System.Windows.Forms.CheckBox CONFIG_PT_TRANSFER_DIR;
+        private System.Windows.Forms.CheckBox CONFIG_SRAM_ENABLE_MAPPING;
+        private System.Windows.Forms.Button W_TAG_CONFIG1;
+        private System.Windows.Forms.Button R_TAG_CONFIG1;
+        private System.Windows.Forms.GroupBox USE_CASE_CONF;
+        private System.Windows.Forms.RadioButton CONFIG_USE_CASE_I2C_SLAVE;
+        private System.Windows.Forms.RadioButton CONFIG_USE_CASE_DISABLED;
+        private System.Windows.Forms.RadioButton CONFIG_USE_CASE_GPIO_PWM;
+        private System.Windows.Forms.RadioButton CONFIG_USE_CASE_I2C_MASTER;
+        private System.Windows.Forms.GroupBox ARBITER_MODE;
+        private System.Windows.Forms.RadioButton CONFIG_ARBITER_MODE_PHDC;
+        private System.Windows.Forms.RadioButton CONFIG_ARBITER_MODE_NORMAL;
+        private System.Windows.Forms.RadioButton CONFIG_ARBITER_MODE_MIRROR;
+        private System.Windows.Forms.RadioButton CONFIG_ARBITER_PASSTHROUGH;
+        private System.Windows.Forms.GroupBox CONFIG0;
+        private System.Windows.Forms.GroupBox CONFIG_EH_MODE;
+        private System.Windows.Forms.RadioButton CONFIG_EH_MODE_LOW;
+        private System.Windows.Forms.RadioButton CONFIG_EH_MODE_HIGH;
+        private System.Windows.Forms.CheckBox CONFIG_DISABLE_NFC;
+        private System.Windows.Forms.CheckBox CONFIG_AUTO_STANDBY_MODE_EN;
+        private System.Windows.Forms.CheckBox CONFIG_LOCK_SESSION_REG;
+        private System.Windows.Forms.CheckBox CONFIG_SRAM_COPY_EN;
+        private System.Windows.Forms.Button W_TAG_CONFIG0;
+        private System.Windows.Forms.Button R_TAG_CONFIG0;
+        private System.Windows.Forms.TabPage TabStatus;
+        private System.Windows.Forms.GroupBox TabStatus1;
+        private System.Windows.Forms.CheckBox STATUS_VCC_BOOT_OK;
+        private System.Windows.Forms.CheckBox STATUS_GPIO0_IN_STATUS;
+        private System.Windows.Forms.CheckBox STATUS_NFC_BOOT_OK;
+        private System.Windows.Forms.CheckBox STATUS_ALM_PLM;
+        private System.Windows.Forms.CheckBox STATUS_GPIO1_IN_STATUS;
+        private System.Windows.Forms.CheckBox STATUS_NFC_IF_LOCKED;
+        private System.Windows.Forms.CheckBox STATUS_ACTIVE_NFC_OK;
+        private System.Windows.Forms.CheckBox STATUS_I2C_IF_LOCKED;
+        private System.Windows.Forms.Button W_TAG_STATUS1;
+        private System.Windows.Forms.Button R_TAG_STATUS1;
+        private System.Windows.Forms.GroupBox TabStatus0;
+        private System.Windows.Forms.CheckBox STATUS_EEPROM_WR_BUSY;
+        private System.Windows.Forms.CheckBox STATUS_SYNCH_BLOCK_READ;
+        private System.Windows.Forms.CheckBox STATUS_EEPROM_WR_ERROR;
+        private System.Windows.Forms.CheckBox STATUS_PT_TRANSFER_DIR;
+        private System.Windows.Forms.CheckBox STATUS_SYNCH_BLOCK_WRITE;
+        private System.Windows.Forms.CheckBox STATUS_NFC_FIELD_OK;
+        private System.Windows.Forms.CheckBox STATUS_SRAM_DATA_READY;
+        private System.Windows.Forms.CheckBox STATUS_VCC_SUPPLY_OK;
+        private System.Windows.Forms.Button W_TAG_STATUS0;
+        private System.Windows.Forms.Button R_TAG_STATUS0;
+        private System.Windows.Forms.Label Status_notSession;
+        private System.Windows.Forms.TabControl RegisterTab;
+        private System.Windows.Forms.GroupBox DsfidGroup;
+        private System.Windows.Forms.Button W_TAG_DSFID;
+        private System.Windows.Forms.Button R_TAG_DSFID;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.TextBox DSFID;
+        private System.Windows.Forms.GroupBox AfiGroup;
+        private System.Windows.Forms.Button W_TAG_AFI;
+        private System.Windows.Forms.Button R_TAG_AFI;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.TextBox AFI;
+        private System.Windows.Forms.GroupBox SramCopyBytes;
+        private System.Windows.Forms.Button W_TAG_SRAM_COPY_BYTES;
+        private System.Windows.Forms.Button R_TAG_SRAM_COPY_BYTES;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.TextBox SRAM_COPY_BYTES;
+        private System.Windows.Forms.GroupBox EadsIdGroup;
+        private System.Windows.Forms.Button W_TAG_EAS_ID;
+        private System.Windows.Forms.TextBox EAS_ID_MSB;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Button R_TAG_EAS_ID;
+        private System.Windows.Forms.TextBox EAS_ID_LSB;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.GroupBox ResetGenReg;
+        private System.Windows.Forms.Button ResetButton;
+        private System.Windows.Forms.GroupBox WDT_ENABLE;
+        private System.Windows.Forms.CheckBox WDT_EN;
+        private System.Windows.Forms.Button W_WDT_ENABLE;
+        private System.Windows.Forms.Button R_WDT_ENABLE;
+        private System.Windows.Forms.GroupBox WDT_CONFIG;
+        private System.Windows.Forms.Button W_WDT_CONFIG;
+        private System.Windows.Forms.TextBox WDT_CONFIG_MSB;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Button R_WDT_CONFIG;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.TextBox WDT_CONFIG_LSB;
+        private System.Windows.Forms.Label NoSettings;
+        private System.Windows.Forms.GroupBox SramConfProt;
+        private System.Windows.Forms.CheckBox NFC_SRAM_W;
+        private System.Windows.Forms.CheckBox NFC_SRAM_R;
+        private System.Windows.Forms.CheckBox I2C_CONFIG_W;
+        private System.Windows.Forms.CheckBox I2C_CONFIG_R;
+        private System.Windows.Forms.CheckBox NFC_CONFIG_R;
+        private System.Windows.Forms.CheckBox NFC_CONFIG_W;
+        private System.Windows.Forms.Button W_TAG_SRAM_CONF_PROT;
+        private System.Windows.Forms.Button R_TAG_SRAM_CONF_PROT;
+        private System.Windows.Forms.GroupBox DevSecConfig;
+        private System.Windows.Forms.GroupBox groupBox31;
+        private System.Windows.Forms.RadioButton SecurityLock_locked;
+        private System.Windows.Forms.RadioButton SecurityLock_RFU;
+        private System.Windows.Forms.RadioButton SecurityLock_writeable;
+        private System.Windows.Forms.GroupBox groupBox35;
+        private System.Windows.Forms.RadioButton NfcSecurity_AES;
+        private System.Windows.Forms.RadioButton NfcSecurity_RFU;
+        private System.Windows.Forms.RadioButton NfcSecurity_Plain;
+        private System.Windows.Forms.Button W_TAG_DEV_SEC_CONFIG;
+        private System.Windows.Forms.Button R_TAG_DEV_SEC_CONFIG;
+        private System.Windows.Forms.GroupBox NfcLock1;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_7;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_3;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_5;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_1;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_6;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_2;
+        private System.Windows.Forms.Button W_TAG_NFC_LOCK_1;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_4;
+        private System.Windows.Forms.Button R_TAG_NFC_LOCK_1;
+        private System.Windows.Forms.CheckBox NFC_LOCK_1_0;
+        private System.Windows.Forms.GroupBox NfcLock0;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_7;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_3;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_5;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_1;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_6;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_2;
+        private System.Windows.Forms.Button W_NFC_LOCK_0;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_4;
+        private System.Windows.Forms.Button R_NFC_LOCK_0;
+        private System.Windows.Forms.CheckBox NFC_LOCK_0_0;
+        private System.Windows.Forms.TabPage tabPage5;
+        private System.Windows.Forms.GroupBox NfcPp;
+        private System.Windows.Forms.GroupBox groupBox28;
+        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0H_1;
+        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0H_0;
+        private System.Windows.Forms.GroupBox groupBox27;
+        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0H_0;
+        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0H_1;
+        private System.Windows.Forms.GroupBox groupBox30;
+        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0L_1;
+        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0L_0;
+        private System.Windows.Forms.GroupBox groupBox34;
+        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0L_0;
+        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0L_1;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.GroupBox PpArea1;
+        private System.Windows.Forms.Button W_TAG_PP_AREA_1;
+        private System.Windows.Forms.TextBox PP_AREA_1_MSB;
+        private System.Windows.Forms.Button R_TAG_PP_AREA_1;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.TextBox PP_AREA_1_LSB;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.GroupBox NfcPpArea0H;
+        private System.Windows.Forms.Button W_TAG_NFC_PP_AREA_0H;
+        private System.Windows.Forms.Button R_TAG_NFC_PP_AREA_0H;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.TextBox NFC_PP_AREA_0H;
+        private System.Windows.Forms.Label NoAreasSettings;
+        private System.Windows.Forms.GroupBox I2cLock1;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_7;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_3;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_5;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_1;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_6;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_2;
+        private System.Windows.Forms.Button W_I2C_LOCK_1;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_4;
+        private System.Windows.Forms.Button R_I2C_LOCK_1;
+        private System.Windows.Forms.CheckBox I2C_LOCK_1_0;
+        private System.Windows.Forms.GroupBox I2cLock0;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_7;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_3;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_5;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_1;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_6;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_2;
+        private System.Windows.Forms.Button W_I2C_LOCK_0;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_4;
+        private System.Windows.Forms.Button R_I2C_LOCK_0;
+        private System.Windows.Forms.CheckBox I2C_LOCK_0_0;
+        private System.Windows.Forms.TabPage TabI2cConfiguration;
+        private System.Windows.Forms.GroupBox I2cKh;
+        private System.Windows.Forms.Button W_TAG_I2C_KH;
+        private System.Windows.Forms.Button R_TAG_I2C_KH;
+        private System.Windows.Forms.GroupBox I2C_SLAVE_ADDR_reg;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.TextBox I2C_SLAVE_ADDR;
+        private System.Windows.Forms.Button W_I2C_SLAVE_ADDR;
+        private System.Windows.Forms.Button R_I2C_SLAVE_ADDR;
+        private System.Windows.Forms.GroupBox I2C_SLAVE_CONFIG;
+        private System.Windows.Forms.CheckBox I2C_CONFIG_SOFT_RESET;
+        private System.Windows.Forms.CheckBox I2C_CONFIG_DISABLE_I2C;
+        private System.Windows.Forms.CheckBox I2C_CONFIG_S_REPEATED_START;
+        private System.Windows.Forms.Button W_I2C_SLAVE_CONFIG;
+        private System.Windows.Forms.Button R_I2C_SLAVE_CONFIG;
+        private System.Windows.Forms.CheckBox I2C_CONFIG_WDT_EXPIRED;
+        private System.Windows.Forms.GroupBox I2cAuthLimit;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Button W_I2C_AUTH_LIMIT;
+        private System.Windows.Forms.TextBox I2C_AUTH_LIMIT_MSB;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.TextBox I2C_AUTH_LIMIT_LSB;
+        private System.Windows.Forms.Button R_I2C_AUTH_LIMIT;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.GroupBox I2cPpc;
+        private System.Windows.Forms.GroupBox groupBox44;
+        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0H_1;
+        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0H_0;
+        private System.Windows.Forms.GroupBox groupBox45;
+        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0H_0;
+        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0H_1;
+        private System.Windows.Forms.GroupBox groupBox46;
+        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0L_1;
+        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0L_0;
+        private System.Windows.Forms.GroupBox groupBox47;
+        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0L_0;
+        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0L_1;
+        private System.Windows.Forms.Button W_I2C_PPC;
+        private System.Windows.Forms.Button R_I2C_PPC;
+        private System.Windows.Forms.GroupBox I2cPp;
+        private System.Windows.Forms.Button W_I2C_PP;
+        private System.Windows.Forms.Button R_I2C_PP;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.TextBox I2C_PP;
+        /// <summary>
+        /// ComboBox.SelectedIndex is -1 when nothing is chosen. Unless DropDownStyle is
+        /// DropDownList, Text can hold a value that is not in Items, so check both before mapping a
+        /// choice to a register value.
+        /// </summary>
+        private System.Windows.Forms.ComboBox I2C_KH;
+        private System.Windows.Forms.Button W_TAG_CH;
+        private System.Windows.Forms.ComboBox CH;
+        private System.Windows.Forms.Button W_NFC_KH;
+        private System.Windows.Forms.ComboBox NFC_GCH;
+        private System.Windows.Forms.Button W_TAG_NFC_GCH;
+        private System.Windows.Forms.ComboBox NFC_CCH;
+        private System.Windows.Forms.Button W_TAG_NFC_CCH;
+        private System.Windows.Forms.ComboBox NFC_KH3;
+        private System.Windows.Forms.ComboBox NFC_KH2;
+        private System.Windows.Forms.ComboBox NFC_KH1;
+        private System.Windows.Forms.ComboBox NFC_KH0;
+        private System.Windows.Forms.RichTextBox LOG_HEADER;
+        private System.Windows.Forms.Button LOG_CLEAR;
+        private System.Windows.Forms.Button StandbyButton;
+        private System.Windows.Forms.GroupBox TabAlmStatus;
+        private System.Windows.Forms.TextBox FIELD_DIGIT;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Button R_TAG_ALM_STATUS;
+        private System.Windows.Forms.ToolStripMenuItem gPIOCommandToolStripMenuItem;
+        private RegIntf_t SelectedIntf;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem menuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem memoryViewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dumpRegistersToolStripMenuItem;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripRegStatus;
+        private System.Windows.Forms.Label DeviceStatus;
+        private System.Windows.Forms.ComboBox RegisterSelect;
+        /// <summary>
+        /// Unassigned reference fields default to null, so any code that disposes or uses this
+        /// container has to handle null.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+    }
+}
