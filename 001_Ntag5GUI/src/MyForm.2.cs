@@ -82,7 +82,7 @@ public partial class MyForm
    /// </summary>
    private void SetIntf_TAG_PWMCONFIG(RegIntf_t intf)
    {
-       if (intf == RegIntf_t.RegIntf_I2C)
+       if (intf == RegIntf_t.kNFC_I2C_SRAM)
        {
            PWM_GPIO_CONFIG_0.Text = "PWM_GPIO_CONFIG_0_REG";
            W_TAG_PWMGPIO0.Visible = false;
@@ -104,7 +104,7 @@ public partial class MyForm
            PWM0_OFF.Text = "PWM0_OFF_REG";
            PWM1_ON.Text = "PWM1_ON_REG";
            PWM1_OFF.Text = "PWM1_OFF_REG";
-       } else if (intf == RegIntf_t.RegIntf_NFC) {
+       } else if (intf == RegIntf_t.kNFC_EEPROM) {
           SCL_GPIO0_IN_STATUS.Visible = false;
           SDA_GPIO1_IN_STATUS.Visible = false;
        }
@@ -362,7 +362,7 @@ public partial class MyForm
    /// </summary>
    private void SetIntf_TAG_ALMCONFIG(RegIntf_t intf)
    {
-       if (intf == RegIntf_t.RegIntf_I2C)
+       if (intf == RegIntf_t.kNFC_I2C_SRAM)
        {
            TabAlmConf0.Visible = false;
            TabAlmConf1.Visible = false;
@@ -571,7 +571,7 @@ public partial class MyForm
    /// </summary>
    private void SetIntf_TAG_EHEDCONFIG(RegIntf_t intf)
    {
-       if (intf == RegIntf_t.RegIntf_I2C)
+       if (intf == RegIntf_t.kNFC_I2C_SRAM)
        {
            EH_CONFIG.Text = "EH_CONFIG_REG";           
            W_TAG_EH_CONFIG.Visible = false;

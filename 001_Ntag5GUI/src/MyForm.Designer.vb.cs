@@ -1,61 +1,5 @@
 namespace Ntag5GUI {
     public partial class MyForm {
-        private System.Windows.Forms.RadioButton ED_CONFIG_STANDBY;
-        private System.Windows.Forms.RadioButton ED_CONFIG_READ;
-        private System.Windows.Forms.RadioButton ED_CONFIG_I2CNFC;
-        private System.Windows.Forms.RadioButton ED_CONFIG_START;
-        private System.Windows.Forms.RadioButton ED_CONFIG_NFCI2C;
-        private System.Windows.Forms.RadioButton ED_CONFIG_DISABLED;
-        private System.Windows.Forms.RadioButton ED_CONFIG_SW;
-        private System.Windows.Forms.RadioButton ED_CONFIG_WRITESYNCH;
-        private System.Windows.Forms.RadioButton ED_CONFIG_READSYNCH;
-        private System.Windows.Forms.RadioButton ED_CONFIG_ARBITER;
-        private System.Windows.Forms.RadioButton ED_CONFIG_WRITE;
-        private System.Windows.Forms.RadioButton ED_CONFIG_PWM;
-        private System.Windows.Forms.RadioButton ED_CONFIG_NDEF;
-        private System.Windows.Forms.RadioButton ED_CONFIG_NFCFIELD;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_18;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_RFU;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_30;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_V_24;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_125;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_27;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_40;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_65;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_04;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_06;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_90;
-        private System.Windows.Forms.RadioButton EH_CONFIG_VOUT_I_14;
-        private System.Windows.Forms.CheckBox EH_ENABLE;
-        private System.Windows.Forms.CheckBox DISABLE_POWER_CHECK;
-        private System.Windows.Forms.CheckBox EH_LOAD_OK;
-        private System.Windows.Forms.GroupBox NfcPp;
-        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0H_1;
-        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0H_0;
-        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0H_0;
-        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0H_1;
-        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0L_1;
-        private System.Windows.Forms.RadioButton NFC_PPC_WriteArea0L_0;
-        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0L_0;
-        private System.Windows.Forms.RadioButton NFC_PPC_ReadArea0L_1;
-        private System.Windows.Forms.GroupBox PpArea1;
-        private System.Windows.Forms.TextBox PP_AREA_1_MSB;
-        private System.Windows.Forms.TextBox PP_AREA_1_LSB;
-        private System.Windows.Forms.GroupBox NfcPpArea0H;
-        private System.Windows.Forms.TextBox NFC_PP_AREA_0H;
-        private System.Windows.Forms.Label NoAreasSettings;
-        private System.Windows.Forms.GroupBox I2cPpc;
-        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0H_1;
-        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0H_0;
-        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0H_0;
-        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0H_1;
-        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0L_1;
-        private System.Windows.Forms.RadioButton I2C_PPC_WriteArea0L_0;
-        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0L_0;
-        private System.Windows.Forms.RadioButton I2C_PPC_ReadArea0L_1;
-        private System.Windows.Forms.GroupBox I2cPp;
-        private System.Windows.Forms.TextBox I2C_PP;
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Shows a register byte as form controls. Other reg values are ignored. val must point to
@@ -65,7 +9,7 @@ namespace Ntag5GUI {
         {
             switch (reg)
             {
-                case Reg_t.TAG_EHCONFIG:
+                case Reg_t.kEhCfg:
                     {
                         // Bit layout: bit 0 enable, bits 1-2 output voltage, bit 3 power check,
                         // bits 4-6 output current, bit 7 load flag.
@@ -91,7 +35,7 @@ namespace Ntag5GUI {
                         this.EH_LOAD_OK.Checked = (*val >> 7) != 0;
                         break;
                     }
-                case Reg_t.TAG_EDCONFIG:
+                case Reg_t.kEdCfg:
                     {
                         // The low nibble holds the event-pin mode. Only values 0-13 have a button.
                         // A value of 14 or 15 leaves every mode button unchecked. The high nibble
@@ -127,7 +71,7 @@ namespace Ntag5GUI {
                 // Arguments follow the bit layout read above, lowest bit first. Each bit is the OR
                 // of the buttons whose value has that bit set. For example, I_27 is 48, which is
                 // binary 011 in bits 4-6, so it appears in the first two current terms.
-                case Reg_t.TAG_EHCONFIG:
+                case Reg_t.kEhCfg:
                     {
                         *val = Module1.GetVal(this.EH_ENABLE.Checked,
                             this.EH_CONFIG_VOUT_V_24.Checked || this.EH_CONFIG_VOUT_V_RFU.Checked,
@@ -143,7 +87,7 @@ namespace Ntag5GUI {
                 // READSYNCH = 11 = 1011b, so it appears in the bit 0, bit 1 and bit 3 terms. If no
                 // mode button is checked, as after reading 14 or 15, the byte becomes 0. The high
                 // nibble is always written as 0.
-                case Reg_t.TAG_EDCONFIG:
+                case Reg_t.kEdCfg:
                     {
                         *val = Module1.GetVal(
                             this.ED_CONFIG_NFCFIELD.Checked || this.ED_CONFIG_I2CNFC.Checked || this.ED_CONFIG_ARBITER.Checked || this.ED_CONFIG_STANDBY.Checked || this.ED_CONFIG_READ.Checked || this.ED_CONFIG_READSYNCH.Checked || this.ED_CONFIG_SW.Checked,
@@ -200,7 +144,7 @@ namespace Ntag5GUI {
         private void SetIntf_TAG_AREASSETTINGS(RegIntf_t intf)
         {
 
-            if (intf == RegIntf_t.I2C)
+            if (intf == RegIntf_t.kNFC_I2C_SRAM)
             {
                 this.NoAreasSettings.Visible = true;
                 this.NfcPpArea0H.Visible = false;
@@ -222,7 +166,7 @@ namespace Ntag5GUI {
 
             switch (reg)
             {
-                case Reg_t.TAG_EXTPROTDEF_AREA0H:
+                case Reg_t.kNfcProt0Ptr:
                     {
 
                         byte z = *val;
@@ -232,7 +176,7 @@ namespace Ntag5GUI {
                     }
                 // This register spans two bytes, so val must point to at least two. The lower
                 // address is the LSB. For example, bytes 0x34, 0x12 show as LSB "34" and MSB "12".
-                case Reg_t.TAG_PP_AREA_1:
+                case Reg_t.kSrlProtPtr:
                     {
 
                         byte z = *(val + 0);
@@ -241,7 +185,7 @@ namespace Ntag5GUI {
                         this.PP_AREA_1_MSB.Text = z2.ToString("X2");
                         break;
                     }
-                case Reg_t.TAG_PP_RFI:
+                case Reg_t.kI2cProt0Ptr:
                     {
 
                         byte z = *val;
@@ -251,7 +195,7 @@ namespace Ntag5GUI {
                 // Used bits: 0 read area 0L, 1 write area 0L, 4 read area 0H, 5 write area 0H.
                 // Only one button of each pair is set here. Its partner is not cleared in this
                 // method.
-                case Reg_t.TAG_PPC_RFI:
+                case Reg_t.kI2cProt0Cond:
                     {
                         if ((*val & 1) != 0)
                             this.I2C_PPC_ReadArea0L_1.Checked = true;
@@ -277,7 +221,7 @@ namespace Ntag5GUI {
                         break;
                     }
                 // Same bit layout as TAG_PPC_RFI, applied to the NFC buttons.
-                case Reg_t.TAG_PPC_NFCDEV:
+                case Reg_t.kNfcProt0Cond:
                     {
                         if ((*val & 1) != 0)
                             this.NFC_PPC_ReadArea0L_1.Checked = true;
@@ -312,20 +256,20 @@ namespace Ntag5GUI {
 
             switch (reg)
             {
-                case Reg_t.TAG_EXTPROTDEF_AREA0H:
+                case Reg_t.kNfcProt0Ptr:
                     {
                         *val = Module1.GetValFromHex(this.NFC_PP_AREA_0H.Text);
                         break;
                     }
                 // The LSB box goes to the lower address, matching how the register is displayed.
-                case Reg_t.TAG_PP_AREA_1:
+                case Reg_t.kSrlProtPtr:
                     {
 
                         *(val + 0) = Module1.GetValFromHex(this.PP_AREA_1_LSB.Text);
                         *(val + 1) = Module1.GetValFromHex(this.PP_AREA_1_MSB.Text);
                         break;
                     }
-                case Reg_t.TAG_PP_RFI:
+                case Reg_t.kI2cProt0Ptr:
                     {
                         *val = Module1.GetValFromHex(this.I2C_PP.Text);
                         break;
@@ -333,14 +277,14 @@ namespace Ntag5GUI {
                 // Arguments follow the bit order read above. Bits 2, 3, 6 and 7 are always written
                 // as 0. Only the "_1" buttons are consulted, so if neither button of a pair is
                 // checked, that bit becomes 0.
-                case Reg_t.TAG_PPC_RFI:
+                case Reg_t.kI2cProt0Cond:
                     {
                         *val = Module1.GetVal(this.I2C_PPC_ReadArea0L_1.Checked,
                             this.I2C_PPC_WriteArea0L_1.Checked, false, false,
                             this.I2C_PPC_ReadArea0H_1.Checked, this.I2C_PPC_WriteArea0H_1.Checked, false, false);
                         break;
                     }
-                case Reg_t.TAG_PPC_NFCDEV:
+                case Reg_t.kNfcProt0Cond:
 
                     {
                         *val = Module1.GetVal(this.NFC_PPC_ReadArea0L_1.Checked,

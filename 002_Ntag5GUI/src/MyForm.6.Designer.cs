@@ -816,6 +816,20 @@ namespace Ntag5GUI
             ResetButton.UseVisualStyleBackColor = true;
             ResetButton.Click += ResetButton_Click;
             // 
+            // StandbyButton
+            // 
+            StandbyButton = new System.Windows.Forms.Button();
+            ResetGenReg.Controls.Add(StandbyButton);
+            StandbyButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            StandbyButton.Location = new System.Drawing.Point(22, 56);
+            StandbyButton.Name = "StandbyButton";
+            StandbyButton.Size = new System.Drawing.Size(154, 23);
+            StandbyButton.TabIndex = 11;
+            StandbyButton.Text = "Standby";
+            StandbyButton.UseVisualStyleBackColor = true;
+            StandbyButton.Click += StandbyButton_Click;
+            // 
             // TabStatus1
             // 
             TabStatus1.Controls.Add(STATUS_VCC_BOOT_OK);

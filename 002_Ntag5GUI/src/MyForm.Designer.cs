@@ -17,6 +17,8 @@ namespace Ntag5GUI
             this.dumpRegistersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.memoryLoadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.factoryResetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gPIOCommandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.i2CCommandsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -603,7 +605,7 @@ namespace Ntag5GUI
             this.LOG_CLEAR = new System.Windows.Forms.Button();
             this.DetectNtag5Button = new System.Windows.Forms.Button();
             this.FactoryResetProgressBar = new System.Windows.Forms.ProgressBar();
-            this.LOG_WINDOW = new System.Windows.Forms.RichTextBox();
+            LOG_WINDOW = new System.Windows.Forms.RichTextBox();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
@@ -760,7 +762,9 @@ namespace Ntag5GUI
             this.memoryViewToolStripMenuItem,
             this.dumpRegistersToolStripMenuItem,
             this.memoryLoadToolStripMenuItem,
-            this.factoryResetToolStripMenuItem});
+            this.factoryResetToolStripMenuItem,
+            this.gPIOCommandToolStripMenuItem,
+            this.i2CCommandsToolStripMenuItem});
             this.menuToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 12F);
             this.menuToolStripMenuItem.Name = "menuToolStripMenuItem";
             this.menuToolStripMenuItem.Size = new System.Drawing.Size(62, 25);
@@ -793,6 +797,20 @@ namespace Ntag5GUI
             this.factoryResetToolStripMenuItem.Size = new System.Drawing.Size(197, 26);
             this.factoryResetToolStripMenuItem.Text = "Factory reset";
             this.factoryResetToolStripMenuItem.Click += new System.EventHandler(this.factoryResetToolStripMenuItem_Click);
+            // 
+            // gPIOCommandToolStripMenuItem
+            // 
+            this.gPIOCommandToolStripMenuItem.Name = "gPIOCommandToolStripMenuItem";
+            this.gPIOCommandToolStripMenuItem.Size = new System.Drawing.Size(197, 26);
+            this.gPIOCommandToolStripMenuItem.Text = "GPIO commands";
+            this.gPIOCommandToolStripMenuItem.Click += new System.EventHandler(this.gPIOCommandToolStripMenuItem_Click);
+            // 
+            // i2CCommandsToolStripMenuItem
+            // 
+            this.i2CCommandsToolStripMenuItem.Name = "i2CCommandsToolStripMenuItem";
+            this.i2CCommandsToolStripMenuItem.Size = new System.Drawing.Size(197, 26);
+            this.i2CCommandsToolStripMenuItem.Text = "I2C commands";
+            this.i2CCommandsToolStripMenuItem.Click += new System.EventHandler(this.i2CCommandsToolStripMenuItem_Click);
             // 
             // pictureBox1
             // 

@@ -634,15 +634,15 @@ namespace Ntag5GUI
             // 
             // LOG_WINDOW
             // 
-            this.LOG_WINDOW.BackColor = System.Drawing.Color.White;
-            this.LOG_WINDOW.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LOG_WINDOW.Location = new System.Drawing.Point(12, 440);
-            this.LOG_WINDOW.Name = "LOG_WINDOW";
-            this.LOG_WINDOW.ReadOnly = true;
-            this.LOG_WINDOW.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
-            this.LOG_WINDOW.Size = new System.Drawing.Size(846, 317);
-            this.LOG_WINDOW.TabIndex = 22;
-            this.LOG_WINDOW.Text = "";
+            LOG_WINDOW.BackColor = System.Drawing.Color.White;
+            LOG_WINDOW.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            LOG_WINDOW.Location = new System.Drawing.Point(12, 440);
+            LOG_WINDOW.Name = "LOG_WINDOW";
+            LOG_WINDOW.ReadOnly = true;
+            LOG_WINDOW.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
+            LOG_WINDOW.Size = new System.Drawing.Size(846, 317);
+            LOG_WINDOW.TabIndex = 22;
+            LOG_WINDOW.Text = "";
             // 
             // FactoryResetProgressBar
             // 
@@ -661,7 +661,7 @@ namespace Ntag5GUI
             this.Controls.Add(this.FactoryResetProgressBar);
             this.Controls.Add(this.DetectNtag5Button);
             this.Controls.Add(this.LOG_CLEAR);
-            this.Controls.Add(this.LOG_WINDOW);
+            this.Controls.Add(LOG_WINDOW);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.pictureBox1);

@@ -1,0 +1,33 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Ntag5GUI
+{
+    public partial class GpioCommands : Form
+    {
+        /// <summary>
+        /// Watches the ED pin while EDpinThread_running stays true and shows each reading.
+        /// </summary>
+        private void EDpinThreadFunction()
+        {
+            EDpinThread_running = true;
+            while (EDpinThread_running && !IsDisposed)
+            {
+                if (IsHandleCreated && Module1.rdgpioED(Module1.device, out byte state) == 0)
+                {
+                    EDpinStatus = state;
+                    try
+                    {
+                        UpdateEDpinState(state != 0);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        return; // the window is gone
+                    }
+                }
+                Thread.Sleep(100);
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Ntag5GUI.Tests
+{
+    /// <summary>
+    /// Drives a form of the program as a person would: its own handlers, its own controls, the
+    /// reader stand-in behind them. Modal message boxes are answered by AnswerDialogs.
+    /// </summary>
+    public abstract class UiTest : IDisposable
+    {
+        [DllImport("ntag5reader")] public static extern void stub_set_present(int present);
+        [DllImport("ntag5reader")] public static extern void stub_set_ed(byte level);
+        [DllImport("ntag5reader")] public static extern byte stub_get_hpd();
+
+        protected readonly List<string> Dialogs = new List<string>();
+        private readonly List<Form> forms = new List<Form>();
+        private System.Windows.Forms.Timer answerer;
+        private DialogResult answer = DialogResult.Yes;
+
+        protected UiTest()
+        {
+            stub_set_present(1);
+        }
+
+        protected T Open<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        protected MyForm OpenMain(string registerSet = "Configuration registers")
+        {
+            MyForm form = Open(new MyForm());
+            Get<ComboBox>(form, "RegisterSelect").SelectedItem = registerSet;
+            return form;
+        }
+
+        /// <summary>
+        /// From now on every modal dialog is closed with the given answer, and its text kept in Dialogs.
+        /// </summary>
+        protected void AnswerDialogs(DialogResult result)
+        {
+            answer = result;
+            if (answerer != null)
+                return;
+            answerer = new System.Windows.Forms.Timer { Interval = 50 };
+            answerer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && f.Visible)
+                    {
+                        Dialogs.Add(AllText(f));
+                        f.DialogResult = answer;
+                    }
+            };
+            answerer.Start();
+        }
+
+        private static string AllText(Control c)
+        {
+            string text = c.Text;
+            foreach (Control child in c.Controls)
+                text += " " + AllText(child);
+            return text;
+        }
+
+        protected static T Get<T>(object owner, string name)
+        {
+            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.NotNull(field);
+            return (T)field.GetValue(owner);
+        }
+
+        protected static object Call(object owner, string name, params object[] args)
+        {
+            MethodInfo method = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.NotNull(method);
+            return method.Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// Clicks a button of the form through its own Click handler.
+        /// </summary>
+        protected static void Click(object owner, string button)
+        {
+            Get<Button>(owner, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        protected static string Log(MyForm form)
+        {
+            return Get<RichTextBox>(form, "LOG_WINDOW").Text;
+        }
+
+        protected static string Status(MyForm form)
+        {
+            return Get<ToolStripStatusLabel>(form, "toolStripRegStatus").Text;
+        }
+
+        /// <summary>
+        /// Pumps messages until the condition holds, or fails after a few seconds.
+        /// </summary>
+        protected static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public void Dispose()
+        {
+            answerer?.Dispose();
+            foreach (Form form in forms)
+                form.Close();
+            Application.DoEvents();
+            stub_set_present(1);
+        }
+    }
+}
