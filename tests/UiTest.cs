@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -23,11 +24,21 @@ namespace Ntag5GUI.Tests
         protected readonly List<string> Dialogs = new List<string>();
         private readonly List<Form> forms = new List<Form>();
         private System.Windows.Forms.Timer answerer;
-        private DialogResult answer = DialogResult.Yes;
+        private DialogResult answer;
 
+        /// <summary>
+        /// Every test starts with a blank tag in the field, and no dialog can hang it: one that
+        /// the test did not ask to answer is closed with No.
+        /// </summary>
         protected UiTest()
         {
             stub_set_present(1);
+            for (uint block = 0; block < 512; block++)
+            {
+                Module1.ntag5_write_block(1, block, new byte[4]);
+                Module1.ntag5_write_config(1, block % 256, new byte[4]);
+            }
+            AnswerDialogs(DialogResult.No);
         }
 
         protected T Open<T>(T form) where T : Form
@@ -56,7 +67,7 @@ namespace Ntag5GUI.Tests
             answerer = new System.Windows.Forms.Timer { Interval = 50 };
             answerer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.Modal && f.Visible)
                     {
                         Dialogs.Add(AllText(f));
@@ -69,6 +80,10 @@ namespace Ntag5GUI.Tests
         private static string AllText(Control c)
         {
             string text = c.Text;
+            // A message box draws its message itself: take it from the form's own string fields.
+            foreach (FieldInfo field in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (field.FieldType == typeof(string))
+                    text += " " + field.GetValue(c);
             foreach (Control child in c.Controls)
                 text += " " + AllText(child);
             return text;
@@ -93,8 +108,31 @@ namespace Ntag5GUI.Tests
         /// </summary>
         protected static void Click(object owner, string button)
         {
-            Get<Button>(owner, button).PerformClick();
+            Button control = Get<Button>(owner, button);
+            SelectTabOf(control);
+            control.PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Brings up the register tab that holds the control, as a person would before using it.
+        /// </summary>
+        private static void SelectTabOf(Control control)
+        {
+            for (Control c = control; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Whether a person looking at the control's tab sees it.
+        /// </summary>
+        protected static bool Shown(object owner, string name)
+        {
+            Control control = Get<Control>(owner, name);
+            SelectTabOf(control);
+            return control.Visible;
         }
 
         protected static string Log(MyForm form)
