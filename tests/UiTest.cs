@@ -28,17 +28,18 @@ namespace Ntag5GUI.Tests
 
         /// <summary>
         /// Every test starts with a blank tag in the field, and no dialog can hang it: one that
-        /// the test did not ask to answer is closed with No.
+        /// the test did not ask to answer is cancelled.
         /// </summary>
         protected UiTest()
         {
             stub_set_present(1);
+            Module1.device = Module1.ntag5_open();
             for (uint block = 0; block < 512; block++)
             {
-                Module1.ntag5_write_block(1, block, new byte[4]);
-                Module1.ntag5_write_config(1, block % 256, new byte[4]);
+                Module1.ntag5_write_block(Module1.device, block, new byte[4]);
+                Module1.ntag5_write_config(Module1.device, block % 256, new byte[4]);
             }
-            AnswerDialogs(DialogResult.No);
+            AnswerDialogs(DialogResult.Cancel);
         }
 
         protected T Open<T>(T form) where T : Form

@@ -18,7 +18,7 @@ namespace Ntag5GUI
         /// </summary>
         private void DumpButton_Click(object sender, EventArgs e)
         {
-            if (SelectDumpFile.Text.Trim() == "")
+            if (SelectDumpFile.Text.Trim() == "" || SelectDumpFile.Text == "Select dump file ...")
             {
                 toolStripDumpStatus.Text = "Choose a dump file first";
                 return;
