@@ -8,18 +8,6 @@ namespace Ntag5GUI.Tests
     /// </summary>
     public class DecoderTests : UiTest
     {
-        private static byte[] ConfigBlock(uint block)
-        {
-            byte[] data = new byte[4];
-            Assert.Equal(0, Module1.ntag5_read_config(Module1.device, block, data));
-            return data;
-        }
-
-        private static void SetConfigBlock(uint block, params byte[] data)
-        {
-            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, block, data));
-        }
-
         /// <summary>
         /// Switching the set away and back empties every field of every tab.
         /// </summary>

@@ -8,13 +8,6 @@ namespace Ntag5GUI.Tests
     /// </summary>
     public class RegisterTests : UiTest
     {
-        private static byte[] ConfigBlock(uint block)
-        {
-            byte[] data = new byte[4];
-            Assert.Equal(0, Module1.ntag5_read_config(Module1.device, block, data));
-            return data;
-        }
-
         [Fact]
         public void RegisterSetSwitchLaysOutEachTabForItsSet()
         {
@@ -88,7 +81,7 @@ namespace Ntag5GUI.Tests
         [Fact]
         public void AlarmStatusIsReadFromTheSessionRegisters()
         {
-            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, 0xAF, new byte[] { 0x05, 0, 0, 0 }));
+            SetConfigBlock(0xAF, 0x05, 0, 0, 0);
             MyForm form = OpenMain("Session registers");
             Assert.True(Shown(form, "TabAlmStatus"));
             Click(form, "R_TAG_ALM_STATUS");
@@ -156,10 +149,10 @@ namespace Ntag5GUI.Tests
         [Fact]
         public void LockedAreaPointersAreNotWrittenAndShowTheTagValue()
         {
-            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, 0x3F, new byte[] { 0x20, 0, 0, 0 }));
-            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, 0x13, new byte[] { 0xE7, 0, 0, 0 }));
-            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, 0x40, new byte[] { 0x10, 0x00, 0, 0 }));
-            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, 0x14, new byte[] { 0, 0, 0x33, 0 }));
+            SetConfigBlock(0x3F, 0x20, 0, 0, 0);
+            SetConfigBlock(0x13, 0xE7, 0, 0, 0);
+            SetConfigBlock(0x40, 0x10, 0x00, 0, 0);
+            SetConfigBlock(0x14, 0, 0, 0x33, 0);
             MyForm form = OpenMain();
             AnswerDialogs(DialogResult.OK);
 

@@ -136,6 +136,18 @@ namespace Ntag5GUI.Tests
             return control.Visible;
         }
 
+        protected static byte[] ConfigBlock(uint block)
+        {
+            byte[] data = new byte[4];
+            Assert.Equal(0, Module1.ntag5_read_config(Module1.device, block, data));
+            return data;
+        }
+
+        protected static void SetConfigBlock(uint block, params byte[] data)
+        {
+            Assert.Equal(0, Module1.ntag5_write_config(Module1.device, block, data));
+        }
+
         protected static string Log(MyForm form)
         {
             return Get<RichTextBox>(form, "LOG_WINDOW").Text;
