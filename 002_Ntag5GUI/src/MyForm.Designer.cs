@@ -716,7 +716,7 @@ namespace Ntag5GUI
             this.DeviceStatus.AutoSize = true;
             this.DeviceStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DeviceStatus.ForeColor = System.Drawing.Color.Red;
-            this.DeviceStatus.Location = new System.Drawing.Point(201, 258);
+            this.DeviceStatus.Location = new System.Drawing.Point(594, 17);
             this.DeviceStatus.Name = "DeviceStatus";
             this.DeviceStatus.Size = new System.Drawing.Size(133, 24);
             this.DeviceStatus.TabIndex = 0;

@@ -663,10 +663,10 @@ namespace Ntag5GUI
             this.Controls.Add(this.LOG_CLEAR);
             this.Controls.Add(LOG_WINDOW);
             this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.DeviceStatus);
             this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.RegisterTab);
-            this.Controls.Add(this.DeviceStatus);
             this.Controls.Add(this.RegisterSelect);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.menuStrip1);
