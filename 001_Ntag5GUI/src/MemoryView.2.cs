@@ -8,10 +8,13 @@ namespace Ntag5GUI
     public partial class MemoryView : Form
     {
         /// <summary>
-        /// Reads the blocks shown from firstBlock on and fills their hex and ASCII cells.
+        /// Reads the blocks shown from firstBlock on and fills their hex and ASCII cells. Under
+        /// Mono FirstDisplayedScrollingRowIndex lags behind a scroll, so the scrolling offset also
+        /// tells which rows are in view.
         /// </summary>
         public void displayMemoryView(uint firstBlock)
         {
+            firstBlock = Math.Max(firstBlock, (uint)(MemoryViewTable.VerticalScrollingOffset / MemoryViewTable.RowTemplate.Height));
             int count = Math.Max(MemoryViewTable.DisplayedRowCount(true) + 1, 32);
             byte[] data = new byte[4];
             for (uint block = firstBlock; block < firstBlock + count && block < MemoryViewTable.Rows.Count; block++)

@@ -161,7 +161,7 @@ namespace Ntag5GUI
             this.MemoryViewTable.Size = new Size(255, 782);
             this.MemoryViewTable.TabIndex = 0;
             this.MemoryViewTable.CellEnter += this.MemoryViewTable_CellEnter;
-            this.MemoryViewTable.CellValidated += this.MemoryViewTable_CellValueChanged;
+            this.MemoryViewTable.CellEndEdit += this.MemoryViewTable_CellValueChanged;
             this.MemoryViewTable.Scroll += this.MemoryViewTable_Scroll;
             this.Column_address.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleRight;
