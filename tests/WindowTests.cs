@@ -42,6 +42,18 @@ namespace Ntag5GUI.Tests
             WaitFor(() => status.Text == "NTAG 5 present");
         }
 
+        /// <summary>
+        /// Types a value into the hex cell of a row and leaves the cell, as a person would.
+        /// </summary>
+        private static void Edit(DataGridView table, int row, string text)
+        {
+            table.CurrentCell = table.Rows[row].Cells[1];
+            Assert.True(table.BeginEdit(true));
+            table.EditingControl.Text = text;
+            table.CurrentCell = table.Rows[row + 1].Cells[1];
+            Application.DoEvents();
+        }
+
         [Fact]
         public void MemoryViewShowsWritesAndRefusesBlocks()
         {
@@ -53,14 +65,11 @@ namespace Ntag5GUI.Tests
             Assert.Equal("48690021", table.Rows[1].Cells[1].Value);
             Assert.Equal("Hi.!", table.Rows[1].Cells[2].Value);
 
-            Call(view, "MemoryViewTable_CellEnter", table, new DataGridViewCellEventArgs(1, 2));
-            table.Rows[2].Cells[1].Value = "41424344";
-            Call(view, "MemoryViewTable_CellValueChanged", table, new DataGridViewCellEventArgs(1, 2));
+            Edit(table, 2, "41424344");
             Assert.Equal(new byte[] { 0x41, 0x42, 0x43, 0x44 }, UserBlock(2));
             Assert.Equal("ABCD", table.Rows[2].Cells[2].Value);
 
-            table.Rows[2].Cells[1].Value = "XYZ";
-            Call(view, "MemoryViewTable_CellValueChanged", table, new DataGridViewCellEventArgs(1, 2));
+            Edit(table, 2, "XYZ");
             Assert.Equal("41424344", table.Rows[2].Cells[1].Value);
             Assert.Contains("8 hex digits", Assert.Single(Dialogs));
 
