@@ -60,7 +60,7 @@ namespace Ntag5GUI.Tests
             Get<TextBox>(form, "SYNCH_DATA_BLOCK_LSB").Text = "FE";
             Get<TextBox>(form, "SYNCH_DATA_BLOCK_MSB").Text = "01";
             Click(form, "W_SYNCH_DATA_BLOCK");
-            Assert.Equal(new byte[] { 0x88, 0x24, 0x0E, 0 }, ConfigBlock(0x37));
+            Assert.Equal(new byte[] { 0x88, 0x24, 0x0D, 0 }, ConfigBlock(0x37));
 
             Clean(form);
             foreach (string button in new[] { "R_TAG_CONFIG0", "R_TAG_CONFIG1", "R_TAG_CONFIG2", "R_WDT_CONFIG", "R_SYNCH_DATA_BLOCK" })
@@ -109,7 +109,7 @@ namespace Ntag5GUI.Tests
             Get<CheckBox>(form, "I2C_CONFIG_W").Checked = true;
             Click(form, "W_TAG_SRAM_CONF_PROT");
             Assert.Equal(new byte[] { 0x34, 0x12, 0x81, 0 }, ConfigBlock(0x17));
-            Assert.Equal(new byte[] { 0x05, 0x08, 0, 0 }, ConfigBlock(0x3F));
+            Assert.Equal(new byte[] { 0x05, 0x20, 0, 0 }, ConfigBlock(0x3F));
 
             Clean(form);
             foreach (string button in new[] { "R_TAG_AFI", "R_TAG_CID", "R_TAG_CH", "R_NFC_LOCK_0", "R_TAG_DEV_SEC_CONFIG", "R_TAG_SRAM_CONF_PROT" })
@@ -199,6 +199,10 @@ namespace Ntag5GUI.Tests
             Assert.True(Get<CheckBox>(form, "I2C_M_BUSY").Checked);
             Assert.True(Get<RadioButton>(form, "I2C_M_TRANS_STATUS_DataNak").Checked);
             Assert.True(Get<CheckBox>(form, "I2C_M_WDT_EXPIRED").Checked);
+            Assert.False(Shown(form, "I2cKh"));
+            Get<ComboBox>(form, "RegisterSelect").SelectedItem = "Configuration registers";
+            Assert.False(Shown(form, "groupBox8"));
+            Assert.True(Shown(form, "I2cKh"));
         }
 
         [Fact]

@@ -121,19 +121,20 @@ public partial class MyForm
                CONFIG_EH_ARBITER_MODE_EN.Checked = (*val & 0x80) != 0;
                break;
            case Reg_t.kConfig2:
-               // unsigned GPIO0_IN:2; GPIO1_IN:2; GPIO0_SLEW_RATE:1; GPIO1_SLEW_RATE:1; EXTENDED_COMMANDS_SUPPORTED:1; LOCK_BLOCK_COMMAND_SUPPORTED:1;
+               // unsigned GPIO0_IN:2; GPIO1_IN:2; GPIO0_SLEW_RATE:1; GPIO1_SLEW_RATE:1; LOCK_BLOCK_COMMAND_SUPPORTED:1; EXTENDED_COMMANDS_SUPPORTED:1;
+               // GPIOx_IN: 00b receiver disabled, 01b weak pull-up, 10b plain input, 11b weak pull-down
                CONFIG_GPIO0_IN_DISABLED.Checked = (*val & 0x03) == 0;
-               CONFIG_GPIO0_IN_PLAIN.Checked = (*val & 0x03) == 1;
-               CONFIG_GPIO0_IN_PULLUP.Checked = (*val & 0x03) == 2;
+               CONFIG_GPIO0_IN_PULLUP.Checked = (*val & 0x03) == 1;
+               CONFIG_GPIO0_IN_PLAIN.Checked = (*val & 0x03) == 2;
                CONFIG_GPIO0_IN_PULLDOWN.Checked = (*val & 0x03) == 3;
                CONFIG_GPIO1_IN_DISABLED.Checked = (*val & 0x0C) == 0;
-               CONFIG_GPIO1_IN_PLAIN.Checked = (*val & 0x0C) == 4;
-               CONFIG_GPIO1_IN_PULLUP.Checked = (*val & 0x0C) == 8;
+               CONFIG_GPIO1_IN_PULLUP.Checked = (*val & 0x0C) == 4;
+               CONFIG_GPIO1_IN_PLAIN.Checked = (*val & 0x0C) == 8;
                CONFIG_GPIO1_IN_PULLDOWN.Checked = (*val & 0x0C) == 12;
                CONFIG_GPIO0_SLEW_RATE.Checked = (*val & 0x10) != 0;
                CONFIG_GPIO1_SLEW_RATE.Checked = (*val & 0x20) != 0;
-               CONFIG_EXTENDED_COMMANDS_SUPPORTED.Checked = (*val & 0x40) != 0;
-               CONFIG_LOCK_BLOCK_COMMAND_SUPPORTED.Checked = (*val & 0x80) != 0;
+               CONFIG_LOCK_BLOCK_COMMAND_SUPPORTED.Checked = (*val & 0x40) != 0;
+               CONFIG_EXTENDED_COMMANDS_SUPPORTED.Checked = (*val & 0x80) != 0;
                break;
            case Reg_t.kSynchDataBlk:
                SYNCH_DATA_BLOCK_MSB.Text = (*(val + 1)).ToString("X2");
@@ -166,12 +167,12 @@ public partial class MyForm
                    CONFIG_ALM_PLM.Checked, CONFIG_EH_ARBITER_MODE_EN.Checked);
                break;
            case Reg_t.kConfig2:
-               *val = Module1.GetVal(CONFIG_GPIO0_IN_PLAIN.Checked || CONFIG_GPIO0_IN_PULLDOWN.Checked,
-                   CONFIG_GPIO0_IN_PULLUP.Checked || CONFIG_GPIO0_IN_PULLDOWN.Checked,
-                   CONFIG_GPIO1_IN_PLAIN.Checked || CONFIG_GPIO1_IN_PULLDOWN.Checked,
+               *val = Module1.GetVal(CONFIG_GPIO0_IN_PULLUP.Checked || CONFIG_GPIO0_IN_PULLDOWN.Checked,
+                   CONFIG_GPIO0_IN_PLAIN.Checked || CONFIG_GPIO0_IN_PULLDOWN.Checked,
                    CONFIG_GPIO1_IN_PULLUP.Checked || CONFIG_GPIO1_IN_PULLDOWN.Checked,
+                   CONFIG_GPIO1_IN_PLAIN.Checked || CONFIG_GPIO1_IN_PULLDOWN.Checked,
                    CONFIG_GPIO0_SLEW_RATE.Checked, CONFIG_GPIO1_SLEW_RATE.Checked,
-                   CONFIG_EXTENDED_COMMANDS_SUPPORTED.Checked, CONFIG_LOCK_BLOCK_COMMAND_SUPPORTED.Checked);
+                   CONFIG_LOCK_BLOCK_COMMAND_SUPPORTED.Checked, CONFIG_EXTENDED_COMMANDS_SUPPORTED.Checked);
                break;
            case Reg_t.kSynchDataBlk:
                *val = Module1.GetValFromHex(SYNCH_DATA_BLOCK_LSB.Text);
@@ -241,7 +242,7 @@ public partial class MyForm
                SecurityLock_locked.Checked = (*val & 0x70) == 0x20;
                SecurityLock_RFU.Checked = !SecurityLock_writeable.Checked && !SecurityLock_locked.Checked;
                break;
-           case Reg_t.kConfProt: ShowBits(*val, NFC_CONFIG_R, NFC_CONFIG_W, I2C_CONFIG_R, I2C_CONFIG_W, NFC_SRAM_R, NFC_SRAM_W); break;
+           case Reg_t.kConfProt: ShowBits(*val, NFC_CONFIG_R, NFC_CONFIG_W, NFC_SRAM_R, NFC_SRAM_W, I2C_CONFIG_R, I2C_CONFIG_W); break;
        }
    }
 
@@ -270,16 +271,18 @@ public partial class MyForm
                *val = (byte)((NfcSecurity_AES.Checked ? 0x05 : NfcSecurity_RFU.Checked ? 0x07 : 0x00)
                    | (SecurityLock_locked.Checked ? 0x20 : SecurityLock_RFU.Checked ? 0x70 : 0x00));
                break;
-           case Reg_t.kConfProt: *val = GetBits(NFC_CONFIG_R, NFC_CONFIG_W, I2C_CONFIG_R, I2C_CONFIG_W, NFC_SRAM_R, NFC_SRAM_W); break;
+           case Reg_t.kConfProt: *val = GetBits(NFC_CONFIG_R, NFC_CONFIG_W, NFC_SRAM_R, NFC_SRAM_W, I2C_CONFIG_R, I2C_CONFIG_W); break;
        }
    }
 
    /// <summary>
-   /// The I2C master status is a session register; in the configuration set its group is hidden.
+   /// The I2C master registers (session) and I2C_KH and I2C_AUTH_LIMIT (configuration) share one
+   /// place of the tab: each set shows its own.
    /// </summary>
    private void CleanIntf_TAG_I2CCONFIG()
    {
-       groupBox8.Visible = true;
+       foreach (GroupBox group in new[] { I2C_M_S_ADD_REG, I2C_M_LEN_REG_reg, groupBox8, I2cKh, I2cAuthLimit })
+           group.Visible = true;
        I2C_KH.SelectedIndex = -1;
        foreach (TextBox box in new[] { I2C_SLAVE_ADDR, I2C_AUTH_LIMIT_MSB, I2C_AUTH_LIMIT_LSB, I2C_MASTER_SCL_HIGH, I2C_MASTER_SCL_LOW, I2C_M_S_ADD, I2C_M_LEN_REG })
            box.Text = "";
@@ -291,8 +294,10 @@ public partial class MyForm
 
    private void SetIntf_TAG_I2CCONFIG(RegIntf_t intf)
    {
-       if (intf == RegIntf_t.kNFC_EEPROM)
-           groupBox8.Visible = false;
+       foreach (GroupBox group in new[] { I2C_M_S_ADD_REG, I2C_M_LEN_REG_reg, groupBox8 })
+           group.Visible = intf == RegIntf_t.kNFC_I2C_SRAM;
+       I2cKh.Visible = intf != RegIntf_t.kNFC_I2C_SRAM;
+       I2cAuthLimit.Visible = intf != RegIntf_t.kNFC_I2C_SRAM;
    }
 
    private unsafe void UpdateIntf_TAG_I2CCONFIG(Reg_t reg, byte* val)
