@@ -21,10 +21,17 @@ namespace Ntag5GUI
             detectionThread.Start();
         }
 
+        /// <summary>
+        /// Also disposes the windows opened from the menu, so their watcher threads end with the program.
+        /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 StopDetectionAndDisposeComponents();
+                foreach (Form window in OwnedForms)
+                    window.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -14,17 +14,17 @@ namespace Ntag5GUI
 
         private void OpenDumpForm()
         {
-            new Dump().Show();
+            new Dump().Show(this);
         }
 
         private void OpenGpioCommandsForm()
         {
-            new GpioCommands().Show();
+            new GpioCommands().Show(this);
         }
 
         private void OpenI2cCommandsForm()
         {
-            new I2cCommands().Show();
+            new I2cCommands().Show(this);
         }
 
         /// <summary>
