@@ -176,7 +176,8 @@ namespace Ntag5GUI.Tests
         {
             answerer?.Dispose();
             foreach (Form form in forms)
-                form.Close();
+                if (!form.IsDisposed)
+                    form.Close();
             Application.DoEvents();
             stub_set_present(1);
         }

@@ -187,8 +187,9 @@ namespace Ntag5GUI.Tests
             stub_set_ed(1);
             WaitFor(() => ed.Text == "HIGH");
 
-            gpio.Close();
+            form.Close();
             WaitFor(() => !GpioCommands.EDpinThread_running);
+            Assert.True(gpio.IsDisposed);
         }
 
         [Fact]
