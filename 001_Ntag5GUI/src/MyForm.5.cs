@@ -11,19 +11,14 @@ public partial class MyForm
    /// </summary>
    private void CleanIntf_TAG_STATUS()
    {
-       foreach (Control c in TabStatus.Controls)
-           c.Visible = c != Status_notSession;
-       foreach (Control c in TabStatus0.Controls)
-           if (c is CheckBox box) box.Checked = false;
-       foreach (Control c in TabStatus1.Controls)
-           if (c is CheckBox box) box.Checked = false;
+       ShowNoticeOnly(TabStatus, Status_notSession, false);
+       Uncheck(TabStatus0, TabStatus1);
    }
 
    private void SetIntf_TAG_STATUS(RegIntf_t intf)
    {
        if (intf == RegIntf_t.kNFC_EEPROM)
-           foreach (Control c in TabStatus.Controls)
-               c.Visible = c == Status_notSession;
+           ShowNoticeOnly(TabStatus, Status_notSession, true);
    }
 
    private unsafe void UpdateIntf_TAG_STATUS(Reg_t reg, byte* val)
@@ -74,12 +69,7 @@ public partial class MyForm
    private void CleanIntf_TAG_CONFIG()
    {
        WDT_ENABLE.Visible = true;
-       foreach (GroupBox group in new[] { CONFIG0, CONFIG1, CONFIG2, USE_CASE_CONF, ARBITER_MODE, CONFIG_EH_MODE, GPIO0_IN, GPIO1_IN })
-           foreach (Control c in group.Controls)
-           {
-               if (c is CheckBox box) box.Checked = false;
-               if (c is RadioButton radio) radio.Checked = false;
-           }
+       Uncheck(CONFIG0, CONFIG1, CONFIG2, USE_CASE_CONF, ARBITER_MODE, CONFIG_EH_MODE, GPIO0_IN, GPIO1_IN);
        SYNCH_DATA_BLOCK_MSB.Text = "";
        SYNCH_DATA_BLOCK_LSB.Text = "";
        WDT_CONFIG_MSB.Text = "";
@@ -193,24 +183,17 @@ public partial class MyForm
    /// </summary>
    private void CleanIntf_TAG_SETTINGS()
    {
-       foreach (Control c in TabSettings.Controls)
-           c.Visible = c != NoSettings;
+       ShowNoticeOnly(TabSettings, NoSettings, false);
        foreach (TextBox box in new[] { SRAM_COPY_BYTES, AFI, DSFID, EAS_ID_MSB, EAS_ID_LSB, CID_MSB, CID_LSB })
            box.Text = "";
        CH.SelectedIndex = -1;
-       foreach (GroupBox group in new[] { NfcLock0, NfcLock1, I2cLock0, I2cLock1, SramConfProt, groupBox31, groupBox35 })
-           foreach (Control c in group.Controls)
-           {
-               if (c is CheckBox box) box.Checked = false;
-               if (c is RadioButton radio) radio.Checked = false;
-           }
+       Uncheck(NfcLock0, NfcLock1, I2cLock0, I2cLock1, SramConfProt, groupBox31, groupBox35);
    }
 
    private void SetIntf_TAG_SETTINGS(RegIntf_t intf)
    {
        if (intf == RegIntf_t.kNFC_I2C_SRAM)
-           foreach (Control c in TabSettings.Controls)
-               c.Visible = c == NoSettings;
+           ShowNoticeOnly(TabSettings, NoSettings, true);
    }
 
    private unsafe void UpdateIntf_TAG_SETTINGS(Reg_t reg, byte* val)
@@ -367,22 +350,18 @@ public partial class MyForm
    /// </summary>
    private void CleanIntf_TAG_NFCCONFIG()
    {
-       foreach (Control c in TabNfcConfiguration.Controls)
-           c.Visible = c != NoNfcConfig;
+       ShowNoticeOnly(TabNfcConfiguration, NoNfcConfig, false);
        foreach (ComboBox box in new[] { NFC_GCH, NFC_CCH, NFC_KH0, NFC_KH1, NFC_KH2, NFC_KH3 })
            box.SelectedIndex = -1;
        NFC_AUTH_LIMIT_MSB.Text = "";
        NFC_AUTH_LIMIT_LSB.Text = "";
-       foreach (GroupBox group in new[] { groupBox11, groupBox17, groupBox12, groupBox24 })
-           foreach (Control c in group.Controls)
-               if (c is CheckBox box) box.Checked = false;
+       Uncheck(groupBox11, groupBox17, groupBox12, groupBox24);
    }
 
    private void SetIntf_TAG_NFCCONFIG(RegIntf_t intf)
    {
        if (intf == RegIntf_t.kNFC_I2C_SRAM)
-           foreach (Control c in TabNfcConfiguration.Controls)
-               c.Visible = c == NoNfcConfig;
+           ShowNoticeOnly(TabNfcConfiguration, NoNfcConfig, true);
    }
 
    private unsafe void UpdateIntf_TAG_NFCCONFIG(Reg_t reg, byte* val)
@@ -426,6 +405,28 @@ public partial class MyForm
            case Reg_t.kNfcKeyPriv2: *val = GetBits(NFC_KP2_Read, NFC_KP2_Write, NFC_KP2_Privacy, NFC_KP2_Destroy, NFC_KP2_EAS_AFI, NFC_KP2_Crypto, NFC_KP2_RestrictedAreaRead, NFC_KP2_RestrictedAreaWrite); break;
            case Reg_t.kNfcKeyPriv3: *val = GetBits(NFC_KP3_Read, NFC_KP3_Write, NFC_KP3_Privacy, NFC_KP3_Destroy, NFC_KP3_EAS_AFI, NFC_KP3_Crypto, NFC_KP3_RestrictedAreaRead, NFC_KP3_RestrictedAreaWrite); break;
        }
+   }
+
+   /// <summary>
+   /// Shows the tab's "only available" notice alone, or everything but the notice.
+   /// </summary>
+   private static void ShowNoticeOnly(TabPage tab, Label notice, bool noticeOnly)
+   {
+       foreach (Control c in tab.Controls)
+           c.Visible = (c == notice) == noticeOnly;
+   }
+
+   /// <summary>
+   /// Unticks every check box and radio button of the groups.
+   /// </summary>
+   private static void Uncheck(params GroupBox[] groups)
+   {
+       foreach (GroupBox group in groups)
+           foreach (Control c in group.Controls)
+           {
+               if (c is CheckBox box) box.Checked = false;
+               if (c is RadioButton radio) radio.Checked = false;
+           }
    }
 
    /// <summary>
