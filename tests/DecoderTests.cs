@@ -187,15 +187,17 @@ namespace Ntag5GUI.Tests
         public void I2cMasterRegistersAreReadFromTheSession()
         {
             SetConfigBlock(0xAC, 0xA5, 0, 0, 0);
-            SetConfigBlock(0xAD, 0x10, 0, 0, 0);
+            SetConfigBlock(0xAD, 0x90, 0, 0, 0);
             SetConfigBlock(0xAE, 0xC1, 0, 0, 0);
             MyForm form = OpenMain("Session registers");
             Click(form, "R_I2C_M_S_ADD_REG");
             Click(form, "R_I2C_M_LEN_REG");
+            Assert.False(Get<CheckBox>(form, "I2C_M_BUSY").Checked);
+            Assert.True(Get<CheckBox>(form, "I2C_M_WDT_EXPIRED").Checked);
             Click(form, "R_I2C_M_STATUS_REG");
             Assert.Equal("52", Get<TextBox>(form, "I2C_M_S_ADD").Text);
             Assert.True(Get<CheckBox>(form, "I2C_M_RS_EN").Checked);
-            Assert.Equal("10", Get<TextBox>(form, "I2C_M_LEN_REG").Text);
+            Assert.Equal("90", Get<TextBox>(form, "I2C_M_LEN_REG").Text);
             Assert.True(Get<CheckBox>(form, "I2C_M_BUSY").Checked);
             Assert.True(Get<RadioButton>(form, "I2C_M_TRANS_STATUS_DataNak").Checked);
             Assert.True(Get<CheckBox>(form, "I2C_M_WDT_EXPIRED").Checked);

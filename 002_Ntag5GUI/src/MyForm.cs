@@ -234,7 +234,7 @@ namespace Ntag5GUI
             {
                 I2C_M_WDT_EXPIRED.Checked = false;
             }
-            if ((tmpdata & 0x00000080) != 0)
+            if ((tmpdata & 0x00000001) != 0)
             {
                 I2C_M_BUSY.Checked = true;
             }
