@@ -73,6 +73,13 @@ namespace Ntag5GUI.Tests
             Assert.Equal("41424344", table.Rows[2].Cells[1].Value);
             Assert.Contains("8 hex digits", Assert.Single(Dialogs));
 
+            // A cell cleared by the user holds DBNull under .NET Framework.
+            table.CurrentCell = table.Rows[2].Cells[1];
+            table.Rows[2].Cells[1].Value = DBNull.Value;
+            Call(view, "MemoryViewTable_CellValueChanged", table, new DataGridViewCellEventArgs(1, 2));
+            Assert.Equal("41424344", table.Rows[2].Cells[1].Value);
+            Assert.Equal(2, Dialogs.Count);
+
             Module1.ntag5_write_block(Module1.device, 0x1FE, new byte[] { 1, 2, 3, 4 });
             table.FirstDisplayedScrollingRowIndex = 0x1F0;
             Call(view, "MemoryViewTable_Scroll", table, new ScrollEventArgs(ScrollEventType.LargeIncrement, 0x1F0));

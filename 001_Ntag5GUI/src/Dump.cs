@@ -25,8 +25,8 @@ namespace Ntag5GUI
 
         private void ButtonSelectDumpFile_Click(object sender, EventArgs e)
         {
-            openFileDialog1.ShowDialog();
-            SelectDumpFile.Text = openFileDialog1.FileName;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                SelectDumpFile.Text = openFileDialog1.FileName;
         }
 
         [HandleProcessCorruptedStateExceptions]

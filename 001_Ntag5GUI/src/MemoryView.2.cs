@@ -40,7 +40,7 @@ namespace Ntag5GUI
         /// </summary>
         public void writeUpdatedValue(uint block)
         {
-            string text = (string)MemoryViewTable.Rows[(int)block].Cells[1].Value ?? "";
+            string text = MemoryViewTable.Rows[(int)block].Cells[1].Value as string ?? "";
             byte[] data = new byte[4];
             bool valid = text.Length == 8;
             for (int i = 0; valid && i < 4; i++)

@@ -224,7 +224,7 @@ namespace Ntag5GUI
         private void MemoryViewTable_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             //Write to the tag if something has changed in the table
-            if (cellValueStorage.CompareTo((string)MemoryViewTable.Rows[e.RowIndex].Cells[1].Value) != 0)
+            if (cellValueStorage.CompareTo(MemoryViewTable.Rows[e.RowIndex].Cells[1].Value as string) != 0)
             {
                 // Writes only when the hex text differs from the value saved on entering the cell,
                 // so leaving an unchanged cell sends nothing.
