@@ -2,7 +2,7 @@ namespace Ntag5GUI
 {
     public partial class MyForm
     {
-        private void InitializeComponentPart8()
+        private void InitializeStatusAndI2cTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
             this.STATUS_GPIO1_IN_STATUS.UseVisualStyleBackColor = false;

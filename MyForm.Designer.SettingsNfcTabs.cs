@@ -10,7 +10,7 @@ namespace Ntag5GUI
         /// <summary>
         /// Lays out tag-field and key-privilege controls; value boxes hold at most two characters.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSettingsAndNfcTabs()
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
 			this.R_TAG_CH.UseVisualStyleBackColor = true;

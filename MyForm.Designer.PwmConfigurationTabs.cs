@@ -1,6 +1,6 @@
 namespace Ntag5GUI {
     public partial class MyForm : System.Windows.Forms.Form {
-        private void InitializeComponentPart6()
+        private void InitializePwmAndConfigurationTabs()
         {
             var _resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
             this.PWM1_ON.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, (byte)(0));

@@ -4,7 +4,7 @@ namespace Ntag5GUI
 
     public partial class MyForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeConfigurationAndStatusTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
             label78.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular,

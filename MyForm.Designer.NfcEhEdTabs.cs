@@ -9,7 +9,7 @@ namespace Ntag5GUI
     
     public partial class MyForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeNfcAndEhEdTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
             this.NFC_KP0_Read.BackColor = System.Drawing.Color.Transparent;

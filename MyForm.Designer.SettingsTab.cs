@@ -7,7 +7,7 @@ namespace Ntag5GUI;
 
 public partial class MyForm : Form
 {
-    private void InitializeComponentPart2()
+    private void InitializeSettingsTab()
     {
         I2C_LOCK_1_6.Size = new Size(134, 17);
         I2C_LOCK_1_6.TabIndex = 10;

@@ -6,7 +6,7 @@ namespace Ntag5GUI
 {
     public partial class MyForm : Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeAlmAndPwmTabs()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
 

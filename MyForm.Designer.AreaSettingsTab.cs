@@ -5,7 +5,7 @@ namespace Ntag5GUI
         /// <summary>
         /// Resumes layout on every container, so it must run after all controls are configured.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeAreaSettingsTabAndLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MyForm));
             this.W_TAG_I2C_KH.Location = new System.Drawing.Point(294, 34);

@@ -948,14 +948,14 @@ namespace Ntag5GUI
             this.I2C_LOCK_1_6.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.I2C_LOCK_1_6.Location = new System.Drawing.Point(17, 122);
             this.I2C_LOCK_1_6.Name = "I2C_LOCK_1_6";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
+            this.InitializeSettingsTab();
+            this.InitializeSettingsAndNfcTabs();
+            this.InitializeNfcAndEhEdTabs();
+            this.InitializeAlmAndPwmTabs();
+            this.InitializePwmAndConfigurationTabs();
+            this.InitializeConfigurationAndStatusTabs();
+            this.InitializeStatusAndI2cTabs();
+            this.InitializeAreaSettingsTabAndLayout();
         }
     }
 }
