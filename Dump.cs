@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.ExceptionServices;
 
 
 namespace Ntag5GUI
@@ -29,7 +28,6 @@ namespace Ntag5GUI
                 SelectDumpFile.Text = openFileDialog1.FileName;
         }
 
-        [HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool disposing)
         {
             if (disposing)

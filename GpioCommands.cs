@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-
-using System.Runtime.InteropServices; //to import DLL functions
-using System.Runtime.ExceptionServices;
 using System.Threading;
 
 
@@ -69,10 +66,9 @@ namespace Ntag5GUI
         /// <summary>
         /// Called when Form is Closed manual.
         /// </summary>
-        [HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
-            if (disposing != false)
+            if (disposing)
             {
                 try
                 {
@@ -215,7 +211,7 @@ namespace Ntag5GUI
         /// Function updates GUI, visualizes ED pin state.
         /// </summary>
         /// <param name="state">false indicates pin low, true pin high</param>
-        private void UpdateEDpinState( [MarshalAs(UnmanagedType.U1)] bool state)
+        private void UpdateEDpinState(bool state)
         {
             if (EDpinState.InvokeRequired)
             {
@@ -249,7 +245,7 @@ namespace Ntag5GUI
         /// <summary>
         /// Sets HPD pin state accoridng GUI input.
         /// </summary>
-        private unsafe void SetHPDstate()
+        private void SetHPDstate()
         {
             // Encoding used below and in HPDpinState: 0 = low, 1 = high, 2 = floating.
             byte HPDpinState_selected;

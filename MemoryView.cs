@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using System.Runtime.InteropServices; //to import DLL functions
-using System.Runtime.ExceptionServices;
-
 namespace Ntag5GUI
 {
     /// <summary>
@@ -83,8 +80,7 @@ namespace Ntag5GUI
         /// <summary>
         /// Called when Form is Closed manual.
         /// </summary>
-        [HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -111,49 +111,48 @@ public partial class MyForm
    }
    
    /// <summary>
-   /// Decodes one register read into the controls. reg selects the register by its offset from
-   /// REG_TAG_PWM0, and val must point at the bytes read: one byte for offsets 0 and 1, two bytes
-   /// for offsets 2 to 5.
+   /// Decodes one register read into the controls. val must point at the bytes read: one byte for
+   /// PWM_GPIO_CONFIG_0 and _1, two bytes for PWM0/PWM1 ON and OFF.
    /// </summary>
    private unsafe void UpdateIntf_TAG_PWMCONFIG(Reg_t reg, byte* val)
     {
-        switch ((int)reg)
+        switch (reg)
         {
             // PWM_CONFIG_0
-            case ((int)Reg_t.REG_TAG_PWM0) + 0:
+            case Reg_t.kPwmGpioCfg0:
 
                 // unsigned CONFIG_SCL_PWM:1;
                 CONFIG_SCL_PWM.Checked = ((*val & 0x01) != 0);
                 // Each paired option is the inverse of its bit, so exactly one of the two radio
                 // choices stays ticked.
-                CONFIG_SCL_GPIO.Checked = !((bool)CONFIG_SCL_PWM.Checked);
+                CONFIG_SCL_GPIO.Checked = !CONFIG_SCL_PWM.Checked;
                 // unsigned CONFIG_SDA_PWM:1;
                 CONFIG_SDA_PWM.Checked = ((*val >> 1 & 0x01) != 0);
-                CONFIG_SDA_GPIO.Checked = !((bool)CONFIG_SDA_PWM.Checked);
+                CONFIG_SDA_GPIO.Checked = !CONFIG_SDA_PWM.Checked;
                 // unsigned CONFIG_SCL_INPUT:1;
                 CONFIG_SCL_INPUT.Checked = ((*val >> 2 & 0x01) != 0);
-                CONFIG_SCL_OUTPUT.Checked = !((bool)CONFIG_SCL_INPUT.Checked);
+                CONFIG_SCL_OUTPUT.Checked = !CONFIG_SCL_INPUT.Checked;
                 // unsigned CONFIG_SDA_INPUT:1;
                 CONFIG_SDA_INPUT.Checked = ((*val >> 3 & 0x01) != 0);
-                CONFIG_SDA_OUTPUT.Checked = !((bool)CONFIG_SDA_INPUT.Checked);
+                CONFIG_SDA_OUTPUT.Checked = !CONFIG_SDA_INPUT.Checked;
                 // unsigned STATUS_SCL_IN_HIGH:1;
                 STATUS_SCL_IN_HIGH.Checked = ((*val >> 4 & 0x01) != 0);
-                STATUS_SCL_IN_LOW.Checked = !((bool)STATUS_SCL_IN_HIGH.Checked);
+                STATUS_SCL_IN_LOW.Checked = !STATUS_SCL_IN_HIGH.Checked;
                 // unsigned STATUS_SDA_IN_HIGH:1;
                 STATUS_SDA_IN_HIGH.Checked = ((*val >> 5 & 0x01) != 0);
-                STATUS_SDA_IN_LOW.Checked = !((bool)STATUS_SDA_IN_HIGH.Checked);
+                STATUS_SDA_IN_LOW.Checked = !STATUS_SDA_IN_HIGH.Checked;
                 // unsigned STATUS_SCL_OUT_HIGH:1;
                 STATUS_SCL_OUT_HIGH.Checked = ((*val >> 6 & 0x01) != 0);
-                STATUS_SCL_OUT_LOW.Checked = !((bool)STATUS_SCL_OUT_HIGH.Checked);
+                STATUS_SCL_OUT_LOW.Checked = !STATUS_SCL_OUT_HIGH.Checked;
                 // unsigned STATUS_SDA_OUT_HIGH:1;
                 STATUS_SDA_OUT_HIGH.Checked = ((*val >> 7 & 0x01) != 0);
-                STATUS_SDA_OUT_LOW.Checked = !((bool)STATUS_SDA_OUT_HIGH.Checked);
+                STATUS_SDA_OUT_LOW.Checked = !STATUS_SDA_OUT_HIGH.Checked;
 
-                // A reg outside offsets 0 to 5 matches no case and leaves the controls untouched.
+                // A reg of no PWM register matches no case and leaves the controls untouched.
                 break;
 
             // PWM_CONFIG_1
-            case ((int)Reg_t.REG_TAG_PWM0) + 1:
+            case Reg_t.kPwmGpioCfg1:
 
                 // unsigned PWM0_RESOLUTION:2;
                 PWM0_RESOLUTION_6.Checked = ((*val & 0x03) == 0);
@@ -172,7 +171,7 @@ public partial class MyForm
                 PWM1_RESOLUTION_12.Checked = ((*val & 0x0C) == 12);
 
                 // unsigned PWM0_PRESCALE:2;
-                switch ((byte)((*val & 0x30) >> 4))
+                switch ((*val & 0x30) >> 4)
                 {
                     // These strings must match the prescale combo items exactly, and
                     // UpdateVal_TAG_PWMCONFIG compares against the same text.
@@ -191,7 +190,7 @@ public partial class MyForm
                 }
 
                 // unsigned PWM1_PRESCALE:2;
-                switch ((byte)(*val >> 6))
+                switch (*val >> 6)
                 {
                     // Shifting a byte right by 6 leaves only bits 6 and 7, so the value is always
                     // 0 to 3 and every case is covered.
@@ -211,7 +210,7 @@ public partial class MyForm
                 break;
 
             // PWM0_ON    
-            case (int)Reg_t.REG_TAG_PWM0 + 2:
+            case Reg_t.kPwmCfg0On:
                 // The value is little-endian: val[0] is the LSB and val[1] is the MSB. The MSB is
                 // shown unpadded with "X" while the LSB is padded to two digits, so 0x0123
                 // displays as "1" and "23".
@@ -220,19 +219,19 @@ public partial class MyForm
                 break;
 
             // PWM0_OFF
-            case (int)Reg_t.REG_TAG_PWM0 + 3:
+            case Reg_t.kPwmCfg0Off:
                 PWM0_OFF_MSB.Text = ((*(val + 1))).ToString("X");
                 PWM0_OFF_LSB.Text = ((*val)).ToString("X2");
                 break;
 
             // PWM1_ON
-            case (int)Reg_t.REG_TAG_PWM0 + 4:
+            case Reg_t.kPwmCfg1On:
                 PWM1_ON_MSB.Text = ((*(val + 1))).ToString("X");
                 PWM1_ON_LSB.Text = ((*val)).ToString("X2");
                 break;
 
             // PWM1_OFF
-            case (int)Reg_t.REG_TAG_PWM0 + 5:
+            case Reg_t.kPwmCfg1Off:
                 PWM1_OFF_MSB.Text = ((*(val + 1))).ToString("X");
                 PWM1_OFF_LSB.Text = ((*val)).ToString("X2");
                 break;
@@ -242,14 +241,14 @@ public partial class MyForm
    
    /// <summary>
    /// Packs the controls back into the register bytes at val, mirroring UpdateIntf_TAG_PWMCONFIG.
-   /// The same buffer sizes apply: one byte for offsets 0 and 1, two bytes for offsets 2 to 5.
+   /// The same buffer sizes apply: one byte for PWM_GPIO_CONFIG_0 and _1, two bytes for the others.
    /// </summary>
    private unsafe void UpdateVal_TAG_PWMCONFIG(Reg_t reg, byte* val)
 {
-    switch ((int)reg)
+    switch (reg)
     {
         // PWM_CONFIG_0
-        case (int)Reg_t.REG_TAG_PWM0 + 0:
+        case Reg_t.kPwmGpioCfg0:
             // unsigned CONFIG_SCL_PWM:1;  
             // unsigned CONFIG_SDA_PWM:1;
             // unsigned CONFIG_SCL_INPUT:1;
@@ -261,7 +260,7 @@ public partial class MyForm
             *val = Module1.GetVal(CONFIG_SCL_PWM.Checked, CONFIG_SDA_PWM.Checked, CONFIG_SCL_INPUT.Checked, CONFIG_SDA_INPUT.Checked, false, false, STATUS_SCL_OUT_HIGH.Checked, STATUS_SDA_OUT_HIGH.Checked); break;
 
         // PWM_CONFIG_1
-        case (int)Reg_t.REG_TAG_PWM0 + 1:
+        case Reg_t.kPwmGpioCfg1:
             // unsigned PWM0_RESOLUTION:2;
             // unsigned PWM1_RESOLUTION:2;
             // unsigned PWM0_PRESCALE:2;
@@ -283,26 +282,26 @@ public partial class MyForm
             break;
 
         // PWM0_ON 
-        case (int)Reg_t.REG_TAG_PWM0 + 2:
+        case Reg_t.kPwmCfg0On:
             *val = Module1.GetValFromHex(PWM0_ON_LSB.Text);
             *(val + 1) = Module1.GetValFromHex(PWM0_ON_MSB.Text);
             // LSB goes to val[0] and MSB to val[1], the same order the read path decodes.
             break;
             
         // PWM0_OFF
-        case (int)Reg_t.REG_TAG_PWM0 + 3:
+        case Reg_t.kPwmCfg0Off:
             *val = Module1.GetValFromHex(PWM0_OFF_LSB.Text);
             *(val + 1) = Module1.GetValFromHex(PWM0_OFF_MSB.Text);
             break;
 
         // PWM1_ON
-        case (int)Reg_t.REG_TAG_PWM0 + 4:
+        case Reg_t.kPwmCfg1On:
             *val = Module1.GetValFromHex(PWM1_ON_LSB.Text);
             *(val + 1)= Module1.GetValFromHex(PWM1_ON_MSB.Text);
             break;
 
         // PWM1_OFF
-        case (int)Reg_t.REG_TAG_PWM0 + 5:
+        case Reg_t.kPwmCfg1Off:
             *val = Module1.GetValFromHex(PWM1_OFF_LSB.Text);
             *(val + 1) = Module1.GetValFromHex(PWM1_OFF_MSB.Text);
             break;
@@ -375,21 +374,20 @@ public partial class MyForm
    }
 
    /// <summary>
-   /// reg is an offset from REG_TAG_ALM. Offset 0 is FIELD_DIGIT, offsets 38 to 41 are ALM_CONFIG_0
-   /// to ALM_CONFIG_3, and offset 42 is a 16-byte LUT block, so val must hold 16 bytes for that
-   /// case.
+   /// Decodes FIELD_DIGIT, ALM_CONFIG_0 to ALM_CONFIG_3 and the 16-byte LUT block, so val must hold
+   /// 16 bytes for that case.
    /// </summary>
    private unsafe void UpdateIntf_TAG_ALMCONFIG(Reg_t reg, byte* val)
    {
-       switch ((int)reg)
+       switch (reg)
        {           
            // FIELD_DIGIT
-           case (int)(Reg_t.REG_TAG_ALM + 0):
+           case Reg_t.kAlarmStat:
                FIELD_DIGIT.Text = Module1.Char2Bin(*val,4);
                break;
 
            // ALM_CONFIG_0
-           case (int)(Reg_t.REG_TAG_ALM + 38):
+           case Reg_t.kAlrmCfg0:
                // PWR is read from bits 3 to 5. The eight options map to codes 0 to 7 in order, so
                // 0x28 gives code 5.
                byte p = (byte)((*val & 0x38) >> 3);
@@ -405,7 +403,7 @@ public partial class MyForm
 
            
            // ALM_CONFIG_1
-           case (int)(Reg_t.REG_TAG_ALM + 39):
+           case Reg_t.kAlrmCfg1:
                // The fields are shown as binary text, with each shift moving the field to bit 0
                // first.
                ALM_CONF_01_RFU0.Text = Module1.Char2Bin(*val,2); //unsigned 	RFU0:2;
@@ -414,12 +412,12 @@ public partial class MyForm
                break;
 
            // ALM_CONFIG_2
-           case ((int)(Reg_t.REG_TAG_ALM + 40)):
+           case Reg_t.kAlrmCfg2:
                ALM_CONF_02_RFU.Text = Module1.Char2Bin(*val,8);
                break;
 
            // ALM_CONFIG_3
-           case (int)(Reg_t.REG_TAG_ALM + 41):
+           case Reg_t.kAlrmCfg3:
                ALM_CONF_03_RFU0.Text = Module1.Char2Bin(*val, 3); //unsigned RFU0:3;
                // PTD is read from bits 3 to 5, and RFU1 from bits 6 and 7.
                ALM_CONF_03_PTD.Text = Module1.Char2Bin((byte)(*val >> 3), 3); //unsigned PTD:3;
@@ -427,7 +425,7 @@ public partial class MyForm
                break;
 
            // ALM_LUT (16b)BLOCK
-           case (int)(Reg_t.REG_TAG_ALM + 42):
+           case Reg_t.kAlrmLut:
                ALM_LUT_00.Text = (*(val)).ToString("X2");
                ALM_LUT_01.Text =  (*(val+1)).ToString("X2");
                ALM_LUT_02.Text =  (*(val+2)).ToString("X2");
@@ -458,33 +456,33 @@ public partial class MyForm
        // order in the register.
        string bitVal = "";
 
-       switch ((int)reg)
+       switch (reg)
        {
            // ALM_CONFIG_0
-           case (int)(Reg_t.REG_TAG_ALM + 38):
+           case Reg_t.kAlrmCfg0:
                // unsigned PWR:3;
                *val = Module1.GetVal(true, false, false, ALM_CONF_00_44.Checked || ALM_CONF_00_62.Checked || ALM_CONF_00_80.Checked || ALM_CONF_00_98.Checked, ALM_CONF_00_53.Checked || ALM_CONF_00_62.Checked || ALM_CONF_00_89.Checked || ALM_CONF_00_98.Checked, ALM_CONF_00_71.Checked || ALM_CONF_00_80.Checked || ALM_CONF_00_89.Checked || ALM_CONF_00_98.Checked, false, true);
                break;
 
 
            // ALM_CONFIG_1
-           case (int)(Reg_t.REG_TAG_ALM + 39):
+           case Reg_t.kAlrmCfg1:
                // unsigned 	RFU0:2;
                // unsigned SPO:5;
                // unsigned RFU1:1;
                bitVal += ALM_CONF_01_RFU1.Text;
                bitVal += ALM_CONF_01_SPO.Text;
                bitVal += ALM_CONF_01_RFU0.Text;
-               *((sbyte*)val) = (sbyte)(Module1.GetValFromBin(bitVal) | 0x80);
+               *val = (byte)(Module1.GetValFromBin(bitVal) | 0x80);
                break;
 
            // ALM_CONFIG_2
-           case (int)(Reg_t.REG_TAG_ALM + 40):
+           case Reg_t.kAlrmCfg2:
                // This case leaves the buffer untouched.
                break;
 
            // ALM_CONFIG_3
-           case (int)(Reg_t.REG_TAG_ALM + 41):
+           case Reg_t.kAlrmCfg3:
                // unsigned RFU0:3;
                // unsigned PTD:3;
                // unsigned RFU1:2;
@@ -492,11 +490,11 @@ public partial class MyForm
                bitVal += ALM_CONF_03_PTD.Text;
                bitVal += ALM_CONF_03_RFU0.Text;
 
-               *((sbyte*)val) = (sbyte)(Module1.GetValFromBin(bitVal) | 0xC7);
+               *val = (byte)(Module1.GetValFromBin(bitVal) | 0xC7);
                break;
            
            // ALM_LUT (16b)BLOCK
-           case (int)(Reg_t.REG_TAG_ALM + 42):
+           case Reg_t.kAlrmLut:
                *val = Module1.GetValFromHex(ALM_LUT_00.Text);
                *(val + 1) = Module1.GetValFromHex(ALM_LUT_01.Text);
                *(val + 2) = Module1.GetValFromHex(ALM_LUT_02.Text);

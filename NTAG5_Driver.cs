@@ -12,7 +12,7 @@ namespace Ntag5GUI
     }
 
     /// <summary>
-    /// One member per register. The PWM and ALM decoders count from REG_TAG_PWM0 and REG_TAG_ALM.
+    /// One member per register; the PWM registers start at REG_TAG_PWM0 and the ALM ones at REG_TAG_ALM.
     /// </summary>
     public enum Reg_t
     {
