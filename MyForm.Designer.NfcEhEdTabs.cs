@@ -1,7 +1,5 @@
 namespace Ntag5GUI
 {
-    using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.ComponentModel;
     using System.Drawing;

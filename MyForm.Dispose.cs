@@ -1,10 +1,3 @@
-using System.IO.Ports;
-using System.Windows.Forms;
-using System.ComponentModel;
-using Microsoft.VisualBasic;
-using System.Drawing.Printing;
-using System.Diagnostics.SymbolStore;
-
 namespace Ntag5GUI
 {
     public partial class MyForm : System.Windows.Forms.Form
@@ -16,10 +9,8 @@ namespace Ntag5GUI
         private void StopDetectionAndDisposeComponents()
         {
             detectionThread_running = false;
-            System.ComponentModel.IContainer container = this.components;
-
-            if (container != null)
-                container.Dispose();
+            if (components != null)
+                components.Dispose();
         }
     }
 }

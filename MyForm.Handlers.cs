@@ -1,9 +1,5 @@
 using System;
-using System.Linq;
-using System.Threading;
-using global::System.Windows.Forms;
-using global::System.Drawing;
-using global::System.IO.Ports;
+using System.Windows.Forms;
 
 namespace Ntag5GUI
 {

@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Runtime.InteropServices;
 
 namespace Ntag5GUI
 {
@@ -174,13 +171,9 @@ namespace Ntag5GUI
 
         private void R_I2C_M_S_ADD_REG_Click(object sender, EventArgs e)
         {
-            uint tmpadd = 0x00000030;
-            uint tmpdata = 0;
-            uint flag = 0;
-
             // The value is read first and then decoded into the address field and the restart flag
             // below.
-            flag = ntag5_command_i2c_single_read(tmpadd, out tmpdata); // I2C_M_S_ADD_REG
+            uint flag = ntag5_command_i2c_single_read(0x00000030, out uint data); // I2C_M_S_ADD_REG
 
             // On a failed read the method returns early, so neither the address box nor the
             // restart box is updated.
@@ -193,9 +186,9 @@ namespace Ntag5GUI
             // The 7-bit target address sits in bits 7..1 and the repeated-start flag in bit 0. For
             // example, a raw value of 0xA5 gives (0xA5 & 0xFE) >> 1 = 0x52, shown as "52", and bit
             // 0 is 1, so the repeated-start box is checked.
-            I2C_M_S_ADD.Text = ((tmpdata & 0x000000FE) >> 1).ToString("X2");
+            I2C_M_S_ADD.Text = ((data & 0x000000FE) >> 1).ToString("X2");
             // Bit 0 alone controls the repeated-start check box.
-            if ((tmpdata & 0x00000001) == 1)
+            if ((data & 0x00000001) == 1)
             {
                 I2C_M_RS_EN.Checked = true;
             }
@@ -207,13 +200,9 @@ namespace Ntag5GUI
 
         private void R_I2C_M_LEN_REG_Click(object sender, EventArgs e)
         {
-            uint tmpadd = 0x00000034;
-            uint tmpdata = 0;
-            uint flag = 0;
-
             // The value is read once, and every status field below is decoded from that single
             // value.
-            flag = ntag5_command_i2c_single_read(tmpadd, out tmpdata); // I2C_M_LEN_REG
+            uint flag = ntag5_command_i2c_single_read(0x00000034, out uint data); // I2C_M_LEN_REG
 
             // On a failed read the method returns early, so none of the status controls below are
             // changed.
@@ -225,8 +214,8 @@ namespace Ntag5GUI
 
             // The text box shows the whole low byte, so it also contains the status bits that the
             // lines below decode into check boxes.
-            I2C_M_LEN_REG.Text = (tmpdata & 0x000000FF).ToString("X2");
-            if ((tmpdata & 0x00000080) != 0)
+            I2C_M_LEN_REG.Text = (data & 0x000000FF).ToString("X2");
+            if ((data & 0x00000080) != 0)
             {
                 I2C_M_WDT_EXPIRED.Checked = true;
             }
@@ -234,7 +223,7 @@ namespace Ntag5GUI
             {
                 I2C_M_WDT_EXPIRED.Checked = false;
             }
-            if ((tmpdata & 0x00000001) != 0)
+            if ((data & 0x00000001) != 0)
             {
                 I2C_M_BUSY.Checked = true;
             }
@@ -245,7 +234,7 @@ namespace Ntag5GUI
             // Masking with 0x60 and shifting by 5 yields only 0 to 3, so each case maps one
             // transfer status to its radio button and the default branch is never taken. For
             // example, a raw value of 0x40 gives 2, which selects DataNak.
-            switch ((tmpdata & 0x00000060) >> 5)
+            switch ((data & 0x00000060) >> 5)
             {
                 case 0: I2C_M_TRANS_STATUS_Ok.Checked = true; break;
                 case 1: I2C_M_TRANS_STATUS_AddNak.Checked = true; break;
