@@ -314,8 +314,7 @@ namespace Ntag5GUI
 			this.R_NFC_KP.Text = "Read";
 			this.R_NFC_KP.UseVisualStyleBackColor = true;
 			this.R_NFC_KP.Click += new System.EventHandler(this.R_TAG_NFC_KP_Click);
-			Color color3 = Color.Transparent;
-			this.groupBox24.BackColor = color3;
+			this.groupBox24.BackColor = Color.Transparent;
 			this.groupBox24.Controls.Add(this.NFC_KP3_RestrictedAreaWrite);
 			this.groupBox24.Controls.Add(this.NFC_KP3_Destroy);
 			this.groupBox24.Controls.Add(this.NFC_KP3_RestrictedAreaRead);
@@ -332,8 +331,7 @@ namespace Ntag5GUI
 			this.groupBox24.TabStop = false;
 			this.groupBox24.Text = "NFC_KP3";
 			this.NFC_KP3_RestrictedAreaWrite.AutoSize = true;
-			Color color4 = Color.Transparent;
-			this.NFC_KP3_RestrictedAreaWrite.BackColor = color4;
+			this.NFC_KP3_RestrictedAreaWrite.BackColor = Color.Transparent;
 			this.NFC_KP3_RestrictedAreaWrite.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_RestrictedAreaWrite.Location = new System.Drawing.Point(6, 128);
 			this.NFC_KP3_RestrictedAreaWrite.Name = "NFC_KP3_RestrictedAreaWrite";
@@ -342,8 +340,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_RestrictedAreaWrite.Text = "Restricted Area Write";
 			this.NFC_KP3_RestrictedAreaWrite.UseVisualStyleBackColor = false;
 			this.NFC_KP3_Destroy.AutoSize = true;
-			Color color5 = Color.Transparent;
-			this.NFC_KP3_Destroy.BackColor = color5;
+			this.NFC_KP3_Destroy.BackColor = Color.Transparent;
 			this.NFC_KP3_Destroy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_Destroy.Location = new System.Drawing.Point(6, 64);
 			this.NFC_KP3_Destroy.Name = "NFC_KP3_Destroy";
@@ -352,8 +349,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_Destroy.Text = "Destroy";
 			this.NFC_KP3_Destroy.UseVisualStyleBackColor = false;
 			this.NFC_KP3_RestrictedAreaRead.AutoSize = true;
-			Color color6 = Color.Transparent;
-			this.NFC_KP3_RestrictedAreaRead.BackColor = color6;
+			this.NFC_KP3_RestrictedAreaRead.BackColor = Color.Transparent;
 			this.NFC_KP3_RestrictedAreaRead.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_RestrictedAreaRead.Location = new System.Drawing.Point(6, 112);
 			this.NFC_KP3_RestrictedAreaRead.Name = "NFC_KP3_RestrictedAreaRead";
@@ -362,8 +358,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_RestrictedAreaRead.Text = "Restricted Area Read";
 			this.NFC_KP3_RestrictedAreaRead.UseVisualStyleBackColor = false;
 			this.NFC_KP3_Privacy.AutoSize = true;
-			Color color7 = Color.Transparent;
-			this.NFC_KP3_Privacy.BackColor = color7;
+			this.NFC_KP3_Privacy.BackColor = Color.Transparent;
 			this.NFC_KP3_Privacy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_Privacy.Location = new System.Drawing.Point(6, 48);
 			this.NFC_KP3_Privacy.Name = "NFC_KP3_Privacy";
@@ -372,8 +367,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_Privacy.Text = "Privacy";
 			this.NFC_KP3_Privacy.UseVisualStyleBackColor = false;
 			this.NFC_KP3_Crypto.AutoSize = true;
-			Color color8 = Color.Transparent;
-			this.NFC_KP3_Crypto.BackColor = color8;
+			this.NFC_KP3_Crypto.BackColor = Color.Transparent;
 			this.NFC_KP3_Crypto.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_Crypto.Location = new System.Drawing.Point(6, 96);
 			this.NFC_KP3_Crypto.Name = "NFC_KP3_Crypto";
@@ -382,8 +376,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_Crypto.Text = "Crypto Config";
 			this.NFC_KP3_Crypto.UseVisualStyleBackColor = false;
 			this.NFC_KP3_Write.AutoSize = true;
-			Color color9 = Color.Transparent;
-			this.NFC_KP3_Write.BackColor = color9;
+			this.NFC_KP3_Write.BackColor = Color.Transparent;
 			this.NFC_KP3_Write.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_Write.Location = new System.Drawing.Point(6, 32);
 			this.NFC_KP3_Write.Name = "NFC_KP3_Write";
@@ -392,8 +385,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_Write.Text = "Write";
 			this.NFC_KP3_Write.UseVisualStyleBackColor = false;
 			this.NFC_KP3_EAS_AFI.AutoSize = true;
-			Color color10 = Color.Transparent;
-			this.NFC_KP3_EAS_AFI.BackColor = color10;
+			this.NFC_KP3_EAS_AFI.BackColor = Color.Transparent;
 			this.NFC_KP3_EAS_AFI.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_EAS_AFI.Location = new System.Drawing.Point(6, 80);
 			this.NFC_KP3_EAS_AFI.Name = "NFC_KP3_EAS_AFI";
@@ -402,8 +394,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_EAS_AFI.Text = "EAS/AFI";
 			this.NFC_KP3_EAS_AFI.UseVisualStyleBackColor = false;
 			this.NFC_KP3_Read.AutoSize = true;
-			Color color11 = Color.Transparent;
-			this.NFC_KP3_Read.BackColor = color11;
+			this.NFC_KP3_Read.BackColor = Color.Transparent;
 			this.NFC_KP3_Read.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP3_Read.Location = new System.Drawing.Point(6, 16);
 			this.NFC_KP3_Read.Name = "NFC_KP3_Read";
@@ -411,8 +402,7 @@ namespace Ntag5GUI
 			this.NFC_KP3_Read.TabIndex = 10;
 			this.NFC_KP3_Read.Text = "Read";
 			this.NFC_KP3_Read.UseVisualStyleBackColor = false;
-			Color color12 = Color.Transparent;
-			this.groupBox12.BackColor = color12;
+			this.groupBox12.BackColor = Color.Transparent;
 			this.groupBox12.Controls.Add(this.NFC_KP2_RestrictedAreaWrite);
 			this.groupBox12.Controls.Add(this.NFC_KP2_Destroy);
 			this.groupBox12.Controls.Add(this.NFC_KP2_RestrictedAreaRead);
@@ -429,8 +419,7 @@ namespace Ntag5GUI
 			this.groupBox12.TabStop = false;
 			this.groupBox12.Text = "NFC_KP2";
 			this.NFC_KP2_RestrictedAreaWrite.AutoSize = true;
-			Color color13 = Color.Transparent;
-			this.NFC_KP2_RestrictedAreaWrite.BackColor = color13;
+			this.NFC_KP2_RestrictedAreaWrite.BackColor = Color.Transparent;
 			this.NFC_KP2_RestrictedAreaWrite.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_RestrictedAreaWrite.Location = new System.Drawing.Point(6, 128);
 			this.NFC_KP2_RestrictedAreaWrite.Name = "NFC_KP2_RestrictedAreaWrite";
@@ -439,8 +428,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_RestrictedAreaWrite.Text = "Restricted Area Write";
 			this.NFC_KP2_RestrictedAreaWrite.UseVisualStyleBackColor = false;
 			this.NFC_KP2_Destroy.AutoSize = true;
-			Color color14 = Color.Transparent;
-			this.NFC_KP2_Destroy.BackColor = color14;
+			this.NFC_KP2_Destroy.BackColor = Color.Transparent;
 			this.NFC_KP2_Destroy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_Destroy.Location = new System.Drawing.Point(6, 64);
 			this.NFC_KP2_Destroy.Name = "NFC_KP2_Destroy";
@@ -449,8 +437,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_Destroy.Text = "Destroy";
 			this.NFC_KP2_Destroy.UseVisualStyleBackColor = false;
 			this.NFC_KP2_RestrictedAreaRead.AutoSize = true;
-			Color color15 = Color.Transparent;
-			this.NFC_KP2_RestrictedAreaRead.BackColor = color15;
+			this.NFC_KP2_RestrictedAreaRead.BackColor = Color.Transparent;
 			this.NFC_KP2_RestrictedAreaRead.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_RestrictedAreaRead.Location = new System.Drawing.Point(6, 112);
 			this.NFC_KP2_RestrictedAreaRead.Name = "NFC_KP2_RestrictedAreaRead";
@@ -459,8 +446,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_RestrictedAreaRead.Text = "Restricted Area Read";
 			this.NFC_KP2_RestrictedAreaRead.UseVisualStyleBackColor = false;
 			this.NFC_KP2_Privacy.AutoSize = true;
-			Color color16 = Color.Transparent;
-			this.NFC_KP2_Privacy.BackColor = color16;
+			this.NFC_KP2_Privacy.BackColor = Color.Transparent;
 			this.NFC_KP2_Privacy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_Privacy.Location = new System.Drawing.Point(6, 48);
 			this.NFC_KP2_Privacy.Name = "NFC_KP2_Privacy";
@@ -469,8 +455,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_Privacy.Text = "Privacy";
 			this.NFC_KP2_Privacy.UseVisualStyleBackColor = false;
 			this.NFC_KP2_Crypto.AutoSize = true;
-			Color color17 = Color.Transparent;
-			this.NFC_KP2_Crypto.BackColor = color17;
+			this.NFC_KP2_Crypto.BackColor = Color.Transparent;
 			this.NFC_KP2_Crypto.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_Crypto.Location = new System.Drawing.Point(6, 96);
 			this.NFC_KP2_Crypto.Name = "NFC_KP2_Crypto";
@@ -479,8 +464,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_Crypto.Text = "Crypto Config";
 			this.NFC_KP2_Crypto.UseVisualStyleBackColor = false;
 			this.NFC_KP2_Write.AutoSize = true;
-			Color color18 = Color.Transparent;
-			this.NFC_KP2_Write.BackColor = color18;
+			this.NFC_KP2_Write.BackColor = Color.Transparent;
 			this.NFC_KP2_Write.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_Write.Location = new System.Drawing.Point(6, 32);
 			this.NFC_KP2_Write.Name = "NFC_KP2_Write";
@@ -489,8 +473,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_Write.Text = "Write";
 			this.NFC_KP2_Write.UseVisualStyleBackColor = false;
 			this.NFC_KP2_EAS_AFI.AutoSize = true;
-			Color color19 = Color.Transparent;
-			this.NFC_KP2_EAS_AFI.BackColor = color19;
+			this.NFC_KP2_EAS_AFI.BackColor = Color.Transparent;
 			this.NFC_KP2_EAS_AFI.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_EAS_AFI.Location = new System.Drawing.Point(6, 80);
 			this.NFC_KP2_EAS_AFI.Name = "NFC_KP2_EAS_AFI";
@@ -499,8 +482,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_EAS_AFI.Text = "EAS/AFI";
 			this.NFC_KP2_EAS_AFI.UseVisualStyleBackColor = false;
 			this.NFC_KP2_Read.AutoSize = true;
-			Color color20 = Color.Transparent;
-			this.NFC_KP2_Read.BackColor = color20;
+			this.NFC_KP2_Read.BackColor = Color.Transparent;
 			this.NFC_KP2_Read.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP2_Read.Location = new System.Drawing.Point(6, 16);
 			this.NFC_KP2_Read.Name = "NFC_KP2_Read";
@@ -508,8 +490,7 @@ namespace Ntag5GUI
 			this.NFC_KP2_Read.TabIndex = 10;
 			this.NFC_KP2_Read.Text = "Read";
 			this.NFC_KP2_Read.UseVisualStyleBackColor = false;
-			Color color21 = Color.Transparent;
-			this.groupBox17.BackColor = color21;
+			this.groupBox17.BackColor = Color.Transparent;
 			this.groupBox17.Controls.Add(this.NFC_KP1_RestrictedAreaWrite);
 			this.groupBox17.Controls.Add(this.NFC_KP1_Destroy);
 			this.groupBox17.Controls.Add(this.NFC_KP1_RestrictedAreaRead);
@@ -526,8 +507,7 @@ namespace Ntag5GUI
 			this.groupBox17.TabStop = false;
 			this.groupBox17.Text = "NFC_KP1";
 			this.NFC_KP1_RestrictedAreaWrite.AutoSize = true;
-			Color color22 = Color.Transparent;
-			this.NFC_KP1_RestrictedAreaWrite.BackColor = color22;
+			this.NFC_KP1_RestrictedAreaWrite.BackColor = Color.Transparent;
 			this.NFC_KP1_RestrictedAreaWrite.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_RestrictedAreaWrite.Location = new System.Drawing.Point(6, 128);
 			this.NFC_KP1_RestrictedAreaWrite.Name = "NFC_KP1_RestrictedAreaWrite";
@@ -536,8 +516,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_RestrictedAreaWrite.Text = "Restricted Area Write";
 			this.NFC_KP1_RestrictedAreaWrite.UseVisualStyleBackColor = false;
 			this.NFC_KP1_Destroy.AutoSize = true;
-			Color color23 = Color.Transparent;
-			this.NFC_KP1_Destroy.BackColor = color23;
+			this.NFC_KP1_Destroy.BackColor = Color.Transparent;
 			this.NFC_KP1_Destroy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_Destroy.Location = new System.Drawing.Point(6, 64);
 			this.NFC_KP1_Destroy.Name = "NFC_KP1_Destroy";
@@ -546,8 +525,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_Destroy.Text = "Destroy";
 			this.NFC_KP1_Destroy.UseVisualStyleBackColor = false;
 			this.NFC_KP1_RestrictedAreaRead.AutoSize = true;
-			Color color24 = Color.Transparent;
-			this.NFC_KP1_RestrictedAreaRead.BackColor = color24;
+			this.NFC_KP1_RestrictedAreaRead.BackColor = Color.Transparent;
 			this.NFC_KP1_RestrictedAreaRead.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_RestrictedAreaRead.Location = new System.Drawing.Point(6, 112);
 			this.NFC_KP1_RestrictedAreaRead.Name = "NFC_KP1_RestrictedAreaRead";
@@ -556,8 +534,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_RestrictedAreaRead.Text = "Restricted Area Read";
 			this.NFC_KP1_RestrictedAreaRead.UseVisualStyleBackColor = false;
 			this.NFC_KP1_Privacy.AutoSize = true;
-			Color color25 = Color.Transparent;
-			this.NFC_KP1_Privacy.BackColor = color25;
+			this.NFC_KP1_Privacy.BackColor = Color.Transparent;
 			this.NFC_KP1_Privacy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_Privacy.Location = new System.Drawing.Point(6, 48);
 			this.NFC_KP1_Privacy.Name = "NFC_KP1_Privacy";
@@ -566,8 +543,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_Privacy.Text = "Privacy";
 			this.NFC_KP1_Privacy.UseVisualStyleBackColor = false;
 			this.NFC_KP1_Crypto.AutoSize = true;
-			Color color26 = Color.Transparent;
-			this.NFC_KP1_Crypto.BackColor = color26;
+			this.NFC_KP1_Crypto.BackColor = Color.Transparent;
 			this.NFC_KP1_Crypto.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_Crypto.Location = new System.Drawing.Point(6, 96);
 			this.NFC_KP1_Crypto.Name = "NFC_KP1_Crypto";
@@ -576,8 +552,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_Crypto.Text = "Crypto Config";
 			this.NFC_KP1_Crypto.UseVisualStyleBackColor = false;
 			this.NFC_KP1_Write.AutoSize = true;
-			Color color27 = Color.Transparent;
-			this.NFC_KP1_Write.BackColor = color27;
+			this.NFC_KP1_Write.BackColor = Color.Transparent;
 			this.NFC_KP1_Write.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_Write.Location = new System.Drawing.Point(6, 32);
 			this.NFC_KP1_Write.Name = "NFC_KP1_Write";
@@ -586,8 +561,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_Write.Text = "Write";
 			this.NFC_KP1_Write.UseVisualStyleBackColor = false;
 			this.NFC_KP1_EAS_AFI.AutoSize = true;
-			Color color28 = Color.Transparent;
-			this.NFC_KP1_EAS_AFI.BackColor = color28;
+			this.NFC_KP1_EAS_AFI.BackColor = Color.Transparent;
 			this.NFC_KP1_EAS_AFI.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_EAS_AFI.Location = new System.Drawing.Point(6, 80);
 			this.NFC_KP1_EAS_AFI.Name = "NFC_KP1_EAS_AFI";
@@ -596,8 +570,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_EAS_AFI.Text = "EAS/AFI";
 			this.NFC_KP1_EAS_AFI.UseVisualStyleBackColor = false;
 			this.NFC_KP1_Read.AutoSize = true;
-			Color color29 = Color.Transparent;
-			this.NFC_KP1_Read.BackColor = color29;
+			this.NFC_KP1_Read.BackColor = Color.Transparent;
 			this.NFC_KP1_Read.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP1_Read.Location = new System.Drawing.Point(6, 16);
 			this.NFC_KP1_Read.Name = "NFC_KP1_Read";
@@ -605,8 +578,7 @@ namespace Ntag5GUI
 			this.NFC_KP1_Read.TabIndex = 10;
 			this.NFC_KP1_Read.Text = "Read";
 			this.NFC_KP1_Read.UseVisualStyleBackColor = false;
-			Color color30 = Color.Transparent;
-			this.groupBox11.BackColor = color30;
+			this.groupBox11.BackColor = Color.Transparent;
 			this.groupBox11.Controls.Add(this.NFC_KP0_RestrictedAreaWrite);
 			this.groupBox11.Controls.Add(this.NFC_KP0_Destroy);
 			this.groupBox11.Controls.Add(this.NFC_KP0_RestrictedAreaRead);
@@ -623,8 +595,7 @@ namespace Ntag5GUI
 			this.groupBox11.TabStop = false;
 			this.groupBox11.Text = "NFC_KP0";
 			this.NFC_KP0_RestrictedAreaWrite.AutoSize = true;
-			Color color31 = Color.Transparent;
-			this.NFC_KP0_RestrictedAreaWrite.BackColor = color31;
+			this.NFC_KP0_RestrictedAreaWrite.BackColor = Color.Transparent;
 			this.NFC_KP0_RestrictedAreaWrite.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_RestrictedAreaWrite.Location = new System.Drawing.Point(6, 128);
 			this.NFC_KP0_RestrictedAreaWrite.Name = "NFC_KP0_RestrictedAreaWrite";
@@ -633,8 +604,7 @@ namespace Ntag5GUI
 			this.NFC_KP0_RestrictedAreaWrite.Text = "Restricted Area Write";
 			this.NFC_KP0_RestrictedAreaWrite.UseVisualStyleBackColor = false;
 			this.NFC_KP0_Destroy.AutoSize = true;
-			Color color32 = Color.Transparent;
-			this.NFC_KP0_Destroy.BackColor = color32;
+			this.NFC_KP0_Destroy.BackColor = Color.Transparent;
 			this.NFC_KP0_Destroy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_Destroy.Location = new System.Drawing.Point(6, 64);
 			this.NFC_KP0_Destroy.Name = "NFC_KP0_Destroy";
@@ -643,8 +613,7 @@ namespace Ntag5GUI
 			this.NFC_KP0_Destroy.Text = "Destroy";
 			this.NFC_KP0_Destroy.UseVisualStyleBackColor = false;
 			this.NFC_KP0_RestrictedAreaRead.AutoSize = true;
-			Color color33 = Color.Transparent;
-			this.NFC_KP0_RestrictedAreaRead.BackColor = color33;
+			this.NFC_KP0_RestrictedAreaRead.BackColor = Color.Transparent;
 			this.NFC_KP0_RestrictedAreaRead.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_RestrictedAreaRead.Location = new System.Drawing.Point(6, 112);
 			this.NFC_KP0_RestrictedAreaRead.Name = "NFC_KP0_RestrictedAreaRead";
@@ -653,8 +622,7 @@ namespace Ntag5GUI
 			this.NFC_KP0_RestrictedAreaRead.Text = "Restricted Area Read";
 			this.NFC_KP0_RestrictedAreaRead.UseVisualStyleBackColor = false;
 			this.NFC_KP0_Privacy.AutoSize = true;
-			Color color34 = Color.Transparent;
-			this.NFC_KP0_Privacy.BackColor = color34;
+			this.NFC_KP0_Privacy.BackColor = Color.Transparent;
 			this.NFC_KP0_Privacy.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_Privacy.Location = new System.Drawing.Point(6, 48);
 			this.NFC_KP0_Privacy.Name = "NFC_KP0_Privacy";
@@ -663,8 +631,7 @@ namespace Ntag5GUI
 			this.NFC_KP0_Privacy.Text = "Privacy";
 			this.NFC_KP0_Privacy.UseVisualStyleBackColor = false;
 			this.NFC_KP0_Crypto.AutoSize = true;
-			Color color35 = Color.Transparent;
-			this.NFC_KP0_Crypto.BackColor = color35;
+			this.NFC_KP0_Crypto.BackColor = Color.Transparent;
 			this.NFC_KP0_Crypto.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_Crypto.Location = new System.Drawing.Point(6, 96);
 			this.NFC_KP0_Crypto.Name = "NFC_KP0_Crypto";
@@ -673,8 +640,7 @@ namespace Ntag5GUI
 			this.NFC_KP0_Crypto.Text = "Crypto Config";
 			this.NFC_KP0_Crypto.UseVisualStyleBackColor = false;
 			this.NFC_KP0_Write.AutoSize = true;
-			Color color36 = Color.Transparent;
-			this.NFC_KP0_Write.BackColor = color36;
+			this.NFC_KP0_Write.BackColor = Color.Transparent;
 			this.NFC_KP0_Write.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_Write.Location = new System.Drawing.Point(6, 32);
 			this.NFC_KP0_Write.Name = "NFC_KP0_Write";
@@ -683,8 +649,7 @@ namespace Ntag5GUI
 			this.NFC_KP0_Write.Text = "Write";
 			this.NFC_KP0_Write.UseVisualStyleBackColor = false;
 			this.NFC_KP0_EAS_AFI.AutoSize = true;
-			Color color37 = Color.Transparent;
-			this.NFC_KP0_EAS_AFI.BackColor = color37;
+			this.NFC_KP0_EAS_AFI.BackColor = Color.Transparent;
 			this.NFC_KP0_EAS_AFI.Font = new System.Drawing.Font("Marlett", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NFC_KP0_EAS_AFI.Location = new System.Drawing.Point(6, 80);
 			this.NFC_KP0_EAS_AFI.Name = "NFC_KP0_EAS_AFI";
