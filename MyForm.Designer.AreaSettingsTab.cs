@@ -706,8 +706,8 @@ namespace Ntag5GUI
             this.AfiGroup.PerformLayout();
             this.SramCopyBytes.ResumeLayout(false);
             this.SramCopyBytes.PerformLayout();
-            this.EadsIdGroup.ResumeLayout(false);
-            this.EadsIdGroup.PerformLayout();
+            this.EasIdGroup.ResumeLayout(false);
+            this.EasIdGroup.PerformLayout();
             this.TabNfcConfiguration.ResumeLayout(false);
             this.TabNfcConfiguration.PerformLayout();
             this.NfcAuthenticationLimitCounter.ResumeLayout(false);

@@ -115,7 +115,7 @@ namespace Ntag5GUI
             this.R_TAG_SRAM_COPY_BYTES = new System.Windows.Forms.Button();
             this.label84 = new System.Windows.Forms.Label();
             this.SRAM_COPY_BYTES = new System.Windows.Forms.TextBox();
-            this.EadsIdGroup = new System.Windows.Forms.GroupBox();
+            this.EasIdGroup = new System.Windows.Forms.GroupBox();
             this.W_TAG_EAS_ID = new System.Windows.Forms.Button();
             this.EAS_ID_MSB = new System.Windows.Forms.TextBox();
             this.label85 = new System.Windows.Forms.Label();
@@ -624,7 +624,7 @@ namespace Ntag5GUI
             this.DsfidGroup.SuspendLayout();
             this.AfiGroup.SuspendLayout();
             this.SramCopyBytes.SuspendLayout();
-            this.EadsIdGroup.SuspendLayout();
+            this.EasIdGroup.SuspendLayout();
             this.TabNfcConfiguration.SuspendLayout();
             this.NfcAuthenticationLimitCounter.SuspendLayout();
             this.NfcKeyPrivileges.SuspendLayout();
@@ -862,7 +862,7 @@ namespace Ntag5GUI
             this.TabSettings.Controls.Add(this.DsfidGroup);
             this.TabSettings.Controls.Add(this.AfiGroup);
             this.TabSettings.Controls.Add(this.SramCopyBytes);
-            this.TabSettings.Controls.Add(this.EadsIdGroup);
+            this.TabSettings.Controls.Add(this.EasIdGroup);
             this.TabSettings.Controls.Add(this.NoSettings);
             this.TabSettings.Location = new System.Drawing.Point(4, 24);
             this.TabSettings.Name = "TabSettings";

@@ -426,7 +426,7 @@ namespace Ntag5GUI
         private System.Windows.Forms.Button R_TAG_SRAM_COPY_BYTES;
         private System.Windows.Forms.Label label84;
         private System.Windows.Forms.TextBox SRAM_COPY_BYTES;
-        private System.Windows.Forms.GroupBox EadsIdGroup;
+        private System.Windows.Forms.GroupBox EasIdGroup;
         private System.Windows.Forms.Button W_TAG_EAS_ID;
         private System.Windows.Forms.TextBox EAS_ID_MSB;
         private System.Windows.Forms.Label label85;

@@ -193,12 +193,12 @@ namespace Ntag5GUI
 
         private void R_TAG_DSFID_Click(object sender, EventArgs e)
         {
-            ReadRegister(Reg_t.kDfsId);
+            ReadRegister(Reg_t.kDsfid);
         }
 
         private void W_TAG_DSFID_Click(object sender, EventArgs e)
         {
-            WriteRegister(Reg_t.kDfsId);
+            WriteRegister(Reg_t.kDsfid);
         }
 
         private void R_TAG_EAS_ID_Click(object sender, EventArgs e)

@@ -5,8 +5,6 @@ namespace Ntag5GUI
 {
     public partial class MyForm : Form
     {
-
-        /*** All of the Event Handlers ***/
         private void OpenMemoryViewForm()
         {
             // Any exception from creating or showing the window is swallowed, so the menu click

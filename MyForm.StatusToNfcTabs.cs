@@ -202,7 +202,7 @@ public partial class MyForm
        {
            case Reg_t.kFdtCpBytes: SRAM_COPY_BYTES.Text = (*val).ToString("X2"); break;
            case Reg_t.kAfi: AFI.Text = (*val).ToString("X2"); break;
-           case Reg_t.kDfsId: DSFID.Text = (*val).ToString("X2"); break;
+           case Reg_t.kDsfid: DSFID.Text = (*val).ToString("X2"); break;
            case Reg_t.kEasId:
                EAS_ID_MSB.Text = (*(val + 1)).ToString("X2");
                EAS_ID_LSB.Text = (*val).ToString("X2");
@@ -235,7 +235,7 @@ public partial class MyForm
        {
            case Reg_t.kFdtCpBytes: *val = Module1.GetValFromHex(SRAM_COPY_BYTES.Text); break;
            case Reg_t.kAfi: *val = Module1.GetValFromHex(AFI.Text); break;
-           case Reg_t.kDfsId: *val = Module1.GetValFromHex(DSFID.Text); break;
+           case Reg_t.kDsfid: *val = Module1.GetValFromHex(DSFID.Text); break;
            case Reg_t.kEasId:
                *val = Module1.GetValFromHex(EAS_ID_LSB.Text);
                *(val + 1) = Module1.GetValFromHex(EAS_ID_MSB.Text);

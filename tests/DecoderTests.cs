@@ -4,7 +4,7 @@ using Xunit;
 namespace Ntag5GUI.Tests
 {
     /// <summary>
-    /// Jobs 3 to 7: the Status, Configuration, Settings, I2C and NFC configuration tabs.
+    /// The Status, Configuration, Settings, I2C and NFC configuration tabs.
     /// </summary>
     public class DecoderTests : UiTest
     {

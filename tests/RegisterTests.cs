@@ -4,7 +4,7 @@ using Xunit;
 namespace Ntag5GUI.Tests
 {
     /// <summary>
-    /// Jobs 2, 3 (reset, standby) and 8 to 11: the tabs whose decoders came with the program.
+    /// The register set choice, system reset and standby, and the tabs whose decoders came with the program.
     /// </summary>
     public class RegisterTests : UiTest
     {

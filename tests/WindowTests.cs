@@ -7,7 +7,7 @@ using Xunit;
 namespace Ntag5GUI.Tests
 {
     /// <summary>
-    /// Jobs 1 and 12 to 18: detection, memory view, dump, load, factory reset, logs, GPIO and I2C.
+    /// Detection, memory view, dump, load, factory reset, logs, GPIO and I2C.
     /// </summary>
     public class WindowTests : UiTest
     {
