@@ -116,7 +116,7 @@ namespace Ntag5GUI
             DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2;
             DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
-            DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle5;
 
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MemoryView));
             this.MemoryViewTable = new DataGridView();
@@ -156,7 +156,7 @@ namespace Ntag5GUI
             this.MemoryViewTable.Size = new Size(255, 782);
             this.MemoryViewTable.TabIndex = 0;
             this.MemoryViewTable.CellEnter += this.MemoryViewTable_CellEnter;
-            this.MemoryViewTable.CellEndEdit += this.MemoryViewTable_CellValueChanged;
+            this.MemoryViewTable.CellEndEdit += this.MemoryViewTable_CellEndEdit;
             this.MemoryViewTable.Scroll += this.MemoryViewTable_Scroll;
             this.Column_address.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -216,7 +216,7 @@ namespace Ntag5GUI
         /// <summary>
         /// EventListener: Called when a value has been changed in a cell by the user. The value is written to the tag.
         /// </summary>
-        private void MemoryViewTable_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void MemoryViewTable_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             //Write to the tag if something has changed in the table
             if (cellValueStorage.CompareTo(MemoryViewTable.Rows[e.RowIndex].Cells[1].Value as string) != 0)

@@ -107,34 +107,32 @@ namespace Ntag5GUI {
         /// </summary>
         private void CleanIntf_TAG_AREASSETTINGS()
         {
-            {
-                NoAreasSettings.Visible = false;
-                NfcPpArea0H.Visible = true;
-                PpArea1.Visible = true;
-                NfcPp.Visible = true;
-                I2cPp.Visible = true;
-                I2cPpc.Visible = true;
-                NFC_PP_AREA_0H.Text = "";
-                PP_AREA_1_LSB.Text = "";
-                PP_AREA_1_MSB.Text = "";
-                NFC_PPC_ReadArea0L_0.Checked = false;
-                NFC_PPC_ReadArea0L_1.Checked = false;
-                NFC_PPC_WriteArea0L_0.Checked = false;
-                NFC_PPC_WriteArea0L_1.Checked = false;
-                NFC_PPC_ReadArea0H_0.Checked = false;
-                NFC_PPC_ReadArea0H_1.Checked = false;
-                NFC_PPC_WriteArea0H_0.Checked = false;
-                NFC_PPC_WriteArea0H_1.Checked = false;
-                I2C_PP.Text = "";
-                I2C_PPC_ReadArea0L_0.Checked = false;
-                I2C_PPC_ReadArea0L_1.Checked = false;
-                I2C_PPC_WriteArea0L_0.Checked = false;
-                I2C_PPC_WriteArea0L_1.Checked = false;
-                I2C_PPC_ReadArea0H_0.Checked = false;
-                I2C_PPC_ReadArea0H_1.Checked = false;
-                I2C_PPC_WriteArea0H_0.Checked = false;
-                I2C_PPC_WriteArea0H_1.Checked = false;
-            }
+            NoAreasSettings.Visible = false;
+            NfcPpArea0H.Visible = true;
+            PpArea1.Visible = true;
+            NfcPp.Visible = true;
+            I2cPp.Visible = true;
+            I2cPpc.Visible = true;
+            NFC_PP_AREA_0H.Text = "";
+            PP_AREA_1_LSB.Text = "";
+            PP_AREA_1_MSB.Text = "";
+            NFC_PPC_ReadArea0L_0.Checked = false;
+            NFC_PPC_ReadArea0L_1.Checked = false;
+            NFC_PPC_WriteArea0L_0.Checked = false;
+            NFC_PPC_WriteArea0L_1.Checked = false;
+            NFC_PPC_ReadArea0H_0.Checked = false;
+            NFC_PPC_ReadArea0H_1.Checked = false;
+            NFC_PPC_WriteArea0H_0.Checked = false;
+            NFC_PPC_WriteArea0H_1.Checked = false;
+            I2C_PP.Text = "";
+            I2C_PPC_ReadArea0L_0.Checked = false;
+            I2C_PPC_ReadArea0L_1.Checked = false;
+            I2C_PPC_WriteArea0L_0.Checked = false;
+            I2C_PPC_WriteArea0L_1.Checked = false;
+            I2C_PPC_ReadArea0H_0.Checked = false;
+            I2C_PPC_ReadArea0H_1.Checked = false;
+            I2C_PPC_WriteArea0H_0.Checked = false;
+            I2C_PPC_WriteArea0H_1.Checked = false;
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace Ntag5GUI.Tests
             // A cell cleared by the user holds DBNull under .NET Framework.
             table.CurrentCell = table.Rows[2].Cells[1];
             table.Rows[2].Cells[1].Value = DBNull.Value;
-            Call(view, "MemoryViewTable_CellValueChanged", table, new DataGridViewCellEventArgs(1, 2));
+            Call(view, "MemoryViewTable_CellEndEdit", table, new DataGridViewCellEventArgs(1, 2));
             Assert.Equal("41424344", table.Rows[2].Cells[1].Value);
             Assert.Equal(2, Dialogs.Count);
 
