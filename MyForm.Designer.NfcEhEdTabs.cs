@@ -353,7 +353,8 @@ namespace Ntag5GUI
             // ED_CONFIG_STANDBY
             // 
             this.ED_CONFIG_STANDBY.AutoSize = true;
-            this.ED_CONFIG_STANDBY.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_STANDBY_Transparent = Color.Transparent;
+            this.ED_CONFIG_STANDBY.BackColor = ED_CONFIG_STANDBY_Transparent;
             this.ED_CONFIG_STANDBY.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_STANDBY.Location = new System.Drawing.Point(193, 59);
             this.ED_CONFIG_STANDBY.Name = "ED_CONFIG_STANDBY";
@@ -377,7 +378,8 @@ namespace Ntag5GUI
             // ED_CONFIG_READ
             // 
             this.ED_CONFIG_READ.AutoSize = true;
-            this.ED_CONFIG_READ.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_READ_Transparent = Color.Transparent;
+            this.ED_CONFIG_READ.BackColor = ED_CONFIG_READ_Transparent;
             this.ED_CONFIG_READ.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_READ.Location = new System.Drawing.Point(193, 96);
             this.ED_CONFIG_READ.Name = "ED_CONFIG_READ";
@@ -390,7 +392,8 @@ namespace Ntag5GUI
             // ED_CONFIG_I2CNFC
             // 
             this.ED_CONFIG_I2CNFC.AutoSize = true;
-            this.ED_CONFIG_I2CNFC.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_I2CNFC_Transparent = Color.Transparent;
+            this.ED_CONFIG_I2CNFC.BackColor = ED_CONFIG_I2CNFC_Transparent;
             this.ED_CONFIG_I2CNFC.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_I2CNFC.Location = new System.Drawing.Point(15, 115);
             this.ED_CONFIG_I2CNFC.Name = "ED_CONFIG_I2CNFC";
@@ -414,7 +417,8 @@ namespace Ntag5GUI
             // ED_CONFIG_START
             // 
             this.ED_CONFIG_START.AutoSize = true;
-            this.ED_CONFIG_START.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_START_Transparent = Color.Transparent;
+            this.ED_CONFIG_START.BackColor = ED_CONFIG_START_Transparent;
             this.ED_CONFIG_START.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_START.Location = new System.Drawing.Point(193, 115);
             this.ED_CONFIG_START.Name = "ED_CONFIG_START";
@@ -427,7 +431,8 @@ namespace Ntag5GUI
             // ED_CONFIG_NFCI2C
             // 
             this.ED_CONFIG_NFCI2C.AutoSize = true;
-            this.ED_CONFIG_NFCI2C.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_NFCI2C_Transparent = Color.Transparent;
+            this.ED_CONFIG_NFCI2C.BackColor = ED_CONFIG_NFCI2C_Transparent;
             this.ED_CONFIG_NFCI2C.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_NFCI2C.Location = new System.Drawing.Point(15, 134);
             this.ED_CONFIG_NFCI2C.Name = "ED_CONFIG_NFCI2C";
@@ -440,7 +445,8 @@ namespace Ntag5GUI
             // ED_CONFIG_DISABLED
             // 
             this.ED_CONFIG_DISABLED.AutoSize = true;
-            this.ED_CONFIG_DISABLED.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_DISABLED_Transparent = Color.Transparent;
+            this.ED_CONFIG_DISABLED.BackColor = ED_CONFIG_DISABLED_Transparent;
             this.ED_CONFIG_DISABLED.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_DISABLED.Location = new System.Drawing.Point(15, 59);
             this.ED_CONFIG_DISABLED.Name = "ED_CONFIG_DISABLED";
@@ -453,7 +459,8 @@ namespace Ntag5GUI
             // ED_CONFIG_SW
             // 
             this.ED_CONFIG_SW.AutoSize = true;
-            this.ED_CONFIG_SW.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_SW_Transparent = Color.Transparent;
+            this.ED_CONFIG_SW.BackColor = ED_CONFIG_SW_Transparent;
             this.ED_CONFIG_SW.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_SW.Location = new System.Drawing.Point(193, 172);
             this.ED_CONFIG_SW.Name = "ED_CONFIG_SW";
@@ -466,7 +473,8 @@ namespace Ntag5GUI
             // ED_CONFIG_WRITESYNCH
             // 
             this.ED_CONFIG_WRITESYNCH.AutoSize = true;
-            this.ED_CONFIG_WRITESYNCH.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_WRITESYNCH_Transparent = Color.Transparent;
+            this.ED_CONFIG_WRITESYNCH.BackColor = ED_CONFIG_WRITESYNCH_Transparent;
             this.ED_CONFIG_WRITESYNCH.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_WRITESYNCH.Location = new System.Drawing.Point(193, 153);
             this.ED_CONFIG_WRITESYNCH.Name = "ED_CONFIG_WRITESYNCH";
@@ -479,7 +487,8 @@ namespace Ntag5GUI
             // ED_CONFIG_READSYNCH
             // 
             this.ED_CONFIG_READSYNCH.AutoSize = true;
-            this.ED_CONFIG_READSYNCH.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_READSYNCH_Transparent = Color.Transparent;
+            this.ED_CONFIG_READSYNCH.BackColor = ED_CONFIG_READSYNCH_Transparent;
             this.ED_CONFIG_READSYNCH.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_READSYNCH.Location = new System.Drawing.Point(193, 134);
             this.ED_CONFIG_READSYNCH.Name = "ED_CONFIG_READSYNCH";
@@ -492,7 +501,8 @@ namespace Ntag5GUI
             // ED_CONFIG_ARBITER
             // 
             this.ED_CONFIG_ARBITER.AutoSize = true;
-            this.ED_CONFIG_ARBITER.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_ARBITER_Transparent = Color.Transparent;
+            this.ED_CONFIG_ARBITER.BackColor = ED_CONFIG_ARBITER_Transparent;
             this.ED_CONFIG_ARBITER.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_ARBITER.Location = new System.Drawing.Point(15, 153);
             this.ED_CONFIG_ARBITER.Name = "ED_CONFIG_ARBITER";
@@ -505,7 +515,8 @@ namespace Ntag5GUI
             // ED_CONFIG_WRITE
             // 
             this.ED_CONFIG_WRITE.AutoSize = true;
-            this.ED_CONFIG_WRITE.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_WRITE_Transparent = Color.Transparent;
+            this.ED_CONFIG_WRITE.BackColor = ED_CONFIG_WRITE_Transparent;
             this.ED_CONFIG_WRITE.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_WRITE.Location = new System.Drawing.Point(193, 77);
             this.ED_CONFIG_WRITE.Name = "ED_CONFIG_WRITE";
@@ -518,7 +529,8 @@ namespace Ntag5GUI
             // ED_CONFIG_PWM
             // 
             this.ED_CONFIG_PWM.AutoSize = true;
-            this.ED_CONFIG_PWM.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_PWM_Transparent = Color.Transparent;
+            this.ED_CONFIG_PWM.BackColor = ED_CONFIG_PWM_Transparent;
             this.ED_CONFIG_PWM.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_PWM.Location = new System.Drawing.Point(15, 96);
             this.ED_CONFIG_PWM.Name = "ED_CONFIG_PWM";
@@ -531,7 +543,8 @@ namespace Ntag5GUI
             // ED_CONFIG_NDEF
             // 
             this.ED_CONFIG_NDEF.AutoSize = true;
-            this.ED_CONFIG_NDEF.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_NDEF_Transparent = Color.Transparent;
+            this.ED_CONFIG_NDEF.BackColor = ED_CONFIG_NDEF_Transparent;
             this.ED_CONFIG_NDEF.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_NDEF.Location = new System.Drawing.Point(15, 172);
             this.ED_CONFIG_NDEF.Name = "ED_CONFIG_NDEF";
@@ -544,7 +557,8 @@ namespace Ntag5GUI
             // ED_CONFIG_NFCFIELD
             // 
             this.ED_CONFIG_NFCFIELD.AutoSize = true;
-            this.ED_CONFIG_NFCFIELD.BackColor = System.Drawing.Color.Transparent;
+            Color ED_CONFIG_NFCFIELD_Transparent = Color.Transparent;
+            this.ED_CONFIG_NFCFIELD.BackColor = ED_CONFIG_NFCFIELD_Transparent;
             this.ED_CONFIG_NFCFIELD.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ED_CONFIG_NFCFIELD.Location = new System.Drawing.Point(15, 78);
             this.ED_CONFIG_NFCFIELD.Name = "ED_CONFIG_NFCFIELD";
@@ -574,7 +588,8 @@ namespace Ntag5GUI
             // 
             // EH_CONFIG_VOUT_V
             // 
-            this.EH_CONFIG_VOUT_V.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_V_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_V.BackColor = EH_CONFIG_VOUT_V_Transparent;
             this.EH_CONFIG_VOUT_V.Controls.Add(this.EH_CONFIG_VOUT_V_18);
             this.EH_CONFIG_VOUT_V.Controls.Add(this.EH_CONFIG_VOUT_V_RFU);
             this.EH_CONFIG_VOUT_V.Controls.Add(this.EH_CONFIG_VOUT_V_30);
@@ -590,7 +605,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_V_18
             // 
             this.EH_CONFIG_VOUT_V_18.AutoSize = true;
-            this.EH_CONFIG_VOUT_V_18.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_V_18_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_V_18.BackColor = EH_CONFIG_VOUT_V_18_Transparent;
             this.EH_CONFIG_VOUT_V_18.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_V_18.Location = new System.Drawing.Point(13, 29);
             this.EH_CONFIG_VOUT_V_18.Name = "EH_CONFIG_VOUT_V_18";
@@ -603,7 +619,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_V_RFU
             // 
             this.EH_CONFIG_VOUT_V_RFU.AutoSize = true;
-            this.EH_CONFIG_VOUT_V_RFU.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_V_RFU_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_V_RFU.BackColor = EH_CONFIG_VOUT_V_RFU_Transparent;
             this.EH_CONFIG_VOUT_V_RFU.Enabled = false;
             this.EH_CONFIG_VOUT_V_RFU.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_V_RFU.Location = new System.Drawing.Point(13, 85);
@@ -617,7 +634,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_V_30
             // 
             this.EH_CONFIG_VOUT_V_30.AutoSize = true;
-            this.EH_CONFIG_VOUT_V_30.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_V_30_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_V_30.BackColor = EH_CONFIG_VOUT_V_30_Transparent;
             this.EH_CONFIG_VOUT_V_30.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_V_30.Location = new System.Drawing.Point(13, 66);
             this.EH_CONFIG_VOUT_V_30.Name = "EH_CONFIG_VOUT_V_30";
@@ -630,7 +648,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_V_24
             // 
             this.EH_CONFIG_VOUT_V_24.AutoSize = true;
-            this.EH_CONFIG_VOUT_V_24.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_V_24_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_V_24.BackColor = EH_CONFIG_VOUT_V_24_Transparent;
             this.EH_CONFIG_VOUT_V_24.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_V_24.Location = new System.Drawing.Point(13, 48);
             this.EH_CONFIG_VOUT_V_24.Name = "EH_CONFIG_VOUT_V_24";
@@ -661,7 +680,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_125
             // 
             this.EH_CONFIG_VOUT_I_125.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_125.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_125_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_125.BackColor = EH_CONFIG_VOUT_I_125_Transparent;
             this.EH_CONFIG_VOUT_I_125.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_125.Location = new System.Drawing.Point(17, 160);
             this.EH_CONFIG_VOUT_I_125.Name = "EH_CONFIG_VOUT_I_125";
@@ -674,7 +694,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_27
             // 
             this.EH_CONFIG_VOUT_I_27.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_27.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_27_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_27.BackColor = EH_CONFIG_VOUT_I_27_Transparent;
             this.EH_CONFIG_VOUT_I_27.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_27.Location = new System.Drawing.Point(17, 85);
             this.EH_CONFIG_VOUT_I_27.Name = "EH_CONFIG_VOUT_I_27";
@@ -687,7 +708,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_40
             // 
             this.EH_CONFIG_VOUT_I_40.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_40.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_40_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_40.BackColor = EH_CONFIG_VOUT_I_40_Transparent;
             this.EH_CONFIG_VOUT_I_40.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_40.Location = new System.Drawing.Point(17, 104);
             this.EH_CONFIG_VOUT_I_40.Name = "EH_CONFIG_VOUT_I_40";
@@ -700,7 +722,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_65
             // 
             this.EH_CONFIG_VOUT_I_65.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_65.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_65_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_65.BackColor = EH_CONFIG_VOUT_I_65_Transparent;
             this.EH_CONFIG_VOUT_I_65.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_65.Location = new System.Drawing.Point(17, 123);
             this.EH_CONFIG_VOUT_I_65.Name = "EH_CONFIG_VOUT_I_65";
@@ -713,7 +736,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_04
             // 
             this.EH_CONFIG_VOUT_I_04.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_04.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_04_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_04.BackColor = EH_CONFIG_VOUT_I_04_Transparent;
             this.EH_CONFIG_VOUT_I_04.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_04.Location = new System.Drawing.Point(17, 29);
             this.EH_CONFIG_VOUT_I_04.Name = "EH_CONFIG_VOUT_I_04";
@@ -726,7 +750,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_06
             // 
             this.EH_CONFIG_VOUT_I_06.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_06.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_06_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_06.BackColor = EH_CONFIG_VOUT_I_06_Transparent;
             this.EH_CONFIG_VOUT_I_06.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_06.Location = new System.Drawing.Point(17, 48);
             this.EH_CONFIG_VOUT_I_06.Name = "EH_CONFIG_VOUT_I_06";
@@ -739,7 +764,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_90
             // 
             this.EH_CONFIG_VOUT_I_90.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_90.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_90_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_90.BackColor = EH_CONFIG_VOUT_I_90_Transparent;
             this.EH_CONFIG_VOUT_I_90.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_90.Location = new System.Drawing.Point(17, 141);
             this.EH_CONFIG_VOUT_I_90.Name = "EH_CONFIG_VOUT_I_90";
@@ -752,7 +778,8 @@ namespace Ntag5GUI
             // EH_CONFIG_VOUT_I_14
             // 
             this.EH_CONFIG_VOUT_I_14.AutoSize = true;
-            this.EH_CONFIG_VOUT_I_14.BackColor = System.Drawing.Color.Transparent;
+            Color EH_CONFIG_VOUT_I_14_Transparent = Color.Transparent;
+            this.EH_CONFIG_VOUT_I_14.BackColor = EH_CONFIG_VOUT_I_14_Transparent;
             this.EH_CONFIG_VOUT_I_14.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_CONFIG_VOUT_I_14.Location = new System.Drawing.Point(17, 66);
             this.EH_CONFIG_VOUT_I_14.Name = "EH_CONFIG_VOUT_I_14";
@@ -765,7 +792,8 @@ namespace Ntag5GUI
             // EH_ENABLE
             // 
             this.EH_ENABLE.AutoSize = true;
-            this.EH_ENABLE.BackColor = System.Drawing.Color.Transparent;
+            Color EH_ENABLE_Transparent = Color.Transparent;
+            this.EH_ENABLE.BackColor = EH_ENABLE_Transparent;
             this.EH_ENABLE.Font = new System.Drawing.Font("Marlett", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_ENABLE.Location = new System.Drawing.Point(20, 36);
             this.EH_ENABLE.Name = "EH_ENABLE";
@@ -777,7 +805,8 @@ namespace Ntag5GUI
             // DISABLE_POWER_CHECK
             // 
             this.DISABLE_POWER_CHECK.AutoSize = true;
-            this.DISABLE_POWER_CHECK.BackColor = System.Drawing.Color.Transparent;
+            Color DISABLE_POWER_CHECK_Transparent = Color.Transparent;
+            this.DISABLE_POWER_CHECK.BackColor = DISABLE_POWER_CHECK_Transparent;
             this.DISABLE_POWER_CHECK.Font = new System.Drawing.Font("Marlett", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DISABLE_POWER_CHECK.Location = new System.Drawing.Point(20, 59);
             this.DISABLE_POWER_CHECK.Name = "DISABLE_POWER_CHECK";
@@ -789,7 +818,8 @@ namespace Ntag5GUI
             // EH_LOAD_OK
             // 
             this.EH_LOAD_OK.AutoSize = true;
-            this.EH_LOAD_OK.BackColor = System.Drawing.Color.Transparent;
+            Color EH_LOAD_OK_Transparent = Color.Transparent;
+            this.EH_LOAD_OK.BackColor = EH_LOAD_OK_Transparent;
             this.EH_LOAD_OK.Font = new System.Drawing.Font("Marlett", 7.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EH_LOAD_OK.Location = new System.Drawing.Point(20, 82);
             this.EH_LOAD_OK.Name = "EH_LOAD_OK";
